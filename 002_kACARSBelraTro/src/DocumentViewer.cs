@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using kACARS___BelraTro;
 
 /// <summary>
 /// Read-only window that shows the raw text returned for one bid, or for the filed reports when no

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using kACARS_Helpers;
+using kACARS___BelraTro;
 
 public sealed partial class MainForm : Form
 {

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using kACARS___BelraTro;
 using Properties = kACARS___BelraTro.Properties;
 
 /// <summary>
