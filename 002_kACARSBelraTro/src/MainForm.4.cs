@@ -500,11 +500,15 @@ public sealed partial class MainForm : Form
         return new DocumentLoader().fj(url);
     }
 
+    /// <summary>
+    /// Subscribes the pilot, and the loaded flight, to the server's updates; once it answers, the
+    /// flight's take-off and landing are sent to it as they happen.
+    /// </summary>
     private void FireServerSubcribe()
     {
         NameValueCollection form = new NameValueCollection();
         form["flight"] = flightSearchBox.Text;
-        PostToServer("subscribe", form);
+        syncEnabled = PostToServer("subscribe", form) != null;
     }
 
     private void NetworkFunctions()

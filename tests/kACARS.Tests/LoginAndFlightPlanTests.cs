@@ -1,0 +1,84 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace kACARS.Tests
+{
+    public class LoginAndFlightPlanTests
+    {
+        [Fact]
+        public void LoginWithTheRightPasswordEnablesTheFlightButtons()
+        {
+            using (Driver driver = new Driver())
+            {
+                driver.Login("kac001", "alpha");
+                Assert.Equal("KAC001", driver.Text("pilotIdText"));
+                Assert.False(driver.Get<Button>("loginButton").Enabled);
+                Assert.True(driver.Get<Button>("exportButton").Enabled);
+                Assert.True(driver.Get<Timer>("clockTimer").Enabled);
+                Assert.True(driver.Get<bool>("syncEnabled"));
+                Assert.Empty(driver.Messages);
+            }
+        }
+
+        [Fact]
+        public void LoginWithAWrongPasswordIsRefused()
+        {
+            using (Driver driver = new Driver())
+            {
+                driver.Login("KAC001", "wrong");
+                Assert.True(driver.Get<Button>("loginButton").Enabled);
+                Assert.False(driver.Get<Button>("exportButton").Enabled);
+            }
+        }
+
+        [Fact]
+        public void LoadingTheBookedFlightFillsTheForm()
+        {
+            using (Driver driver = new Driver())
+            {
+                driver.Login("KAC001", "alpha");
+                driver.Click("exportButton");
+                Assert.Equal("KAC101", driver.Text("flightSearchBox"));
+                Assert.Equal("OKBK", driver.Text("airlineBox"));
+                Assert.Equal("OMDB", driver.Text("cargoBox"));
+                Assert.Equal("35000", driver.Text("flightNumberBox"));
+                Assert.Equal(Driver.Token(1817358532), driver.Text("exportBox"));
+                // The planned 11000 lbs less a random cut of under a tenth.
+                int fuel = int.Parse(driver.Text("departureBox"));
+                Assert.InRange(fuel, 9901, 11000);
+                // Kuwait to Dubai is about 458 nautical miles.
+                Assert.InRange(driver.Get<SmoothProgressBar.SmoothProgressBar>("smoothProgress").Maximum, 450, 465);
+                Assert.Equal("150", driver.Get<string>("noteEleven"));
+                Assert.True(driver.Get<bool>("diversionFlag"));
+                Assert.True(driver.Get<Button>("importButton").Enabled);
+                Assert.Contains("subscribe KAC001 flight=KAC101", driver.ServerLog.ToString());
+            }
+        }
+
+        [Fact]
+        public void APilotWithNoBookingIsTold()
+        {
+            using (Driver driver = new Driver())
+            {
+                driver.Login("KAC002", "bravo");
+                driver.Click("exportButton");
+                Assert.Equal(Driver.Token(1817358560), driver.Text("exportBox"));
+                Assert.Equal(string.Empty, driver.Text("flightSearchBox"));
+                Assert.False(driver.Get<Button>("importButton").Enabled);
+            }
+        }
+
+        [Fact]
+        public void ACruiseAltitudeThatIsNotANumberBlocksTheStart()
+        {
+            using (Driver driver = new Driver())
+            {
+                driver.Login("KAC001", "alpha");
+                driver.Click("exportButton");
+                driver.Get<TextBox>("flightNumberBox").Text = "FL350";
+                driver.Click("importButton");
+                Assert.Equal(Driver.Token(1817357168), driver.Text("importBox"));
+            }
+        }
+    }
+}
