@@ -184,13 +184,13 @@ namespace AirlineServer
                 return "<reports>" + string.Concat(reports.Where(r => id == string.Empty || (valid && r[7] == id))
                     .Select(r => "<" + StringLookup.Get(1817350552) + ">" + string.Concat(columns.Select((c, i) => Tag(c, r[i])).ToArray()) + "</" + StringLookup.Get(1817350552) + ">").ToArray()) + "</reports>";
             }
-            if (kind == "4" || kind == "5" || kind == "6")
-            {
-                return Chat(kind, form["text"] ?? string.Empty);
-            }
             if (!valid)
             {
                 return "<refused>" + Tag(1817358505, No) + "</refused>";
+            }
+            if (kind == "4" || kind == "5" || kind == "6")
+            {
+                return Chat(kind, form["text"] ?? string.Empty);
             }
             if (kind == StringLookup.Get(1817357221) || kind == "report" || kind == "position")
             {

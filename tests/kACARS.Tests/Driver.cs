@@ -158,11 +158,35 @@ namespace kACARS.Tests
             Get<Button>(button).PerformClick();
         }
 
+        /// <summary>
+        /// Brings the named tab to the front, as a user does before using its buttons.
+        /// </summary>
+        public void Tab(string name)
+        {
+            Get<TabControl>("mainTabs").SelectedTab = Get<TabPage>(name);
+        }
+
         public void Login(string pilot, string password)
         {
             Get<TextBox>("pilotIdText").Text = pilot;
             Get<TextBox>("passwordText").Text = password;
             Click("loginButton");
+        }
+
+        /// <summary>
+        /// A request to the server from another client, as the program sends it.
+        /// </summary>
+        public string Post(string pilot, string password, string request, params string[] fields)
+        {
+            System.Collections.Specialized.NameValueCollection form = new System.Collections.Specialized.NameValueCollection();
+            form["request"] = request;
+            form["pilotid"] = pilot;
+            form["password"] = password;
+            for (int i = 0; i < fields.Length; i += 2) form[fields[i]] = fields[i + 1];
+            using (WebClient client = new WebClient())
+            {
+                return System.Text.Encoding.UTF8.GetString(client.UploadValues(SettingsType.GetProperty("URLbase").GetValue(SettingsType.GetProperty("Default").GetValue(null)).ToString(), form));
+            }
         }
 
         /// <summary>
