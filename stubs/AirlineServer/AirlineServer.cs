@@ -36,7 +36,6 @@ namespace AirlineServer
         private readonly List<string[]> reports = new List<string[]>();
         private readonly List<string> chat = new List<string>();
         private readonly TextWriter output;
-        private Thread thread;
 
         public Server(string dataFile, TextWriter output)
         {
@@ -77,20 +76,27 @@ namespace AirlineServer
         {
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
-            thread = new Thread(() =>
-            {
-                while (listener.IsListening)
-                {
-                    try { Handle(listener.GetContext()); } catch (HttpListenerException) { } catch (ObjectDisposedException) { }
-                }
-            });
-            thread.IsBackground = true;
-            thread.Start();
+            listener.BeginGetContext(Next, null);
         }
 
         public void Stop()
         {
             listener.Close();
+        }
+
+        private void Next(IAsyncResult request)
+        {
+            HttpListenerContext context;
+            try
+            {
+                context = listener.EndGetContext(request);
+            }
+            catch (Exception)
+            {
+                return;
+            }
+            listener.BeginGetContext(Next, null);
+            Handle(context);
         }
 
         private void Handle(HttpListenerContext context)
@@ -118,6 +124,7 @@ namespace AirlineServer
                 }
                 answer = Encoding.UTF8.GetBytes(text);
             }
+            context.Response.ContentLength64 = answer.Length;
             context.Response.OutputStream.Write(answer, 0, answer.Length);
             context.Response.Close();
         }

@@ -36,6 +36,7 @@ namespace kACARS.Tests
             SettingsType.GetProperty("FlightSearch").SetValue(settings, false);
             SettingsType.GetProperty("ChatLogIn").SetValue(settings, false);
             SettingsType.GetProperty("Recovery_SaveFS").SetValue(settings, false);
+            SettingsType.GetProperty("Recovery_AutoSave").SetValue(settings, true);
             SettingsType.GetProperty("Recovery_AutoSaveInterval").SetValue(settings, 60);
             // The program reads its map template from its own folder, which here is the test
             // host's: the template is put there for the run.
@@ -61,6 +62,11 @@ namespace kACARS.Tests
         public static string MapPage
         {
             get { return Application.StartupPath + Token(1817359520); }
+        }
+
+        public static void Setting(string name, object value)
+        {
+            SettingsType.GetProperty(name).SetValue(SettingsType.GetProperty("Default").GetValue(null), value);
         }
 
         public static string Token(int id)

@@ -12,7 +12,7 @@ namespace kACARS.Tests
         /// The simulator at the departure gate: on the ground, parking brake set, engines off, gear
         /// down, a full 1000 gallon centre tank (6700 lbs).
         /// </summary>
-        private static Dictionary<string, string> AtTheGate()
+        internal static Dictionary<string, string> AtTheGate()
         {
             return new Dictionary<string, string>
             {
@@ -33,7 +33,7 @@ namespace kACARS.Tests
             return ((long)(degrees * 1.8446744073709552e19 / 360)).ToString();
         }
 
-        private static void Write(Driver driver, Dictionary<string, string> sim)
+        internal static void Write(Driver driver, Dictionary<string, string> sim)
         {
             driver.Simulator(sim.Select(v => v.Key + "=" + v.Value).ToArray());
         }
@@ -41,7 +41,7 @@ namespace kACARS.Tests
         /// <summary>
         /// One tick of the flight clock between two polls of the simulator, as the timers run them.
         /// </summary>
-        private static void Tick(Driver driver, Dictionary<string, string> sim, params string[] changes)
+        internal static void Tick(Driver driver, Dictionary<string, string> sim, params string[] changes)
         {
             for (int i = 0; i < changes.Length; i += 2) sim[changes[i]] = changes[i + 1];
             Write(driver, sim);
@@ -50,7 +50,7 @@ namespace kACARS.Tests
             driver.Handler("UpdateSimulatorData");
         }
 
-        private static void LoggedInWithTheFlightLoaded(Driver driver)
+        internal static void LoggedInWithTheFlightLoaded(Driver driver)
         {
             driver.Login("KAC001", "alpha");
             driver.Click("exportButton");

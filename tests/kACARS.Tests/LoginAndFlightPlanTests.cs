@@ -46,8 +46,8 @@ namespace kACARS.Tests
                 // The planned 11000 lbs less a random cut of under a tenth.
                 int fuel = int.Parse(driver.Text("departureBox"));
                 Assert.InRange(fuel, 9901, 11000);
-                // Kuwait to Dubai is about 458 nautical miles.
-                Assert.InRange(driver.Get<SmoothProgressBar.SmoothProgressBar>("smoothProgress").Maximum, 450, 465);
+                // Kuwait to Dubai is about 462 nautical miles.
+                Assert.Equal(462, driver.Get<SmoothProgressBar.SmoothProgressBar>("smoothProgress").Maximum);
                 Assert.Equal("150", driver.Get<string>("noteEleven"));
                 Assert.True(driver.Get<bool>("diversionFlag"));
                 Assert.True(driver.Get<Button>("importButton").Enabled);
