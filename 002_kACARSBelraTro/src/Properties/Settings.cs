@@ -13,6 +13,17 @@ namespace kACARS___BelraTro.Properties {
             get { return defaultInstance; }
         }
 
+        /// <summary>
+        /// Sets every setting to its value before saving: Mono writes one still at its default as
+        /// empty, which reads back as an empty text.
+        /// </summary>
+        public override void Save() {
+            foreach (SettingsProperty property in Properties) {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
         [UserScopedSetting()]
         [DefaultSettingValue("")]
         public string PilotID {
