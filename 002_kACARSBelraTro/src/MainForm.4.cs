@@ -384,7 +384,7 @@ public sealed partial class MainForm : Form
     private string noteEleven, noteTwelve, noteThirteen, noteFourteen, noteNineteen, endCount, cargoCount;
     private string baggageCount, crewName, captainName, dispatcherName, aircraftReg;
 
-    // One entry for each ACARS log line, sent and saved with the flight.
+    // One entry for each ACARS log line; a restored flight's saved entries come back into them.
     private string[] entryNames = new string[1000], entryCodes = new string[1000], entryFuels = new string[1000];
     private string[] entryWinds = new string[1000], entryTemps = new string[1000], entryTimes = new string[1000];
     private string[] entryTags = new string[1000], entryStatuses = new string[1000], entryNotes = new string[1000];
@@ -452,16 +452,12 @@ public sealed partial class MainForm : Form
     /// </summary>
     private NameValueCollection FlightFigures()
     {
-        NameValueCollection form = new NameValueCollection();
+        NameValueCollection form = Position();
         form["flight"] = flightSearchBox.Text;
         form["departure"] = airlineBox.Text;
         form["arrival"] = cargoBox.Text;
         form["aircraft"] = aircraftBox.Text;
         form["phase"] = distanceBox.Text;
-        form["latitude"] = latitude.ToString(StringHelper.Culture_Setting);
-        form["longitude"] = longitude.ToString(StringHelper.Culture_Setting);
-        form["altitude"] = zuluHour.ToString();
-        form["speed"] = paxCount.ToString();
         form["fuel"] = phaseText + statusMessage;
         form["fuelused"] = fuelWeight2.ToString();
         form["distance"] = Convert.ToInt32(zeroFuelWeight).ToString();
@@ -531,12 +527,20 @@ public sealed partial class MainForm : Form
             return;
         }
         pollLimit = 0;
+        PostToServer("position", Position());
+    }
+
+    /// <summary>
+    /// The aircraft's position, altitude in feet and ground speed in knots from the last tick.
+    /// </summary>
+    private NameValueCollection Position()
+    {
         NameValueCollection form = new NameValueCollection();
         form["latitude"] = latitude.ToString(StringHelper.Culture_Setting);
         form["longitude"] = longitude.ToString(StringHelper.Culture_Setting);
         form["altitude"] = zuluHour.ToString();
         form["speed"] = paxCount.ToString();
-        PostToServer("position", form);
+        return form;
     }
 
     private void pollTimer_Tick(object sender, EventArgs e)
