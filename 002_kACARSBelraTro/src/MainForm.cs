@@ -899,6 +899,7 @@ public sealed partial class MainForm : Form
         notesBox2.Text = string.Empty;
         arrivalBox.Text = string.Empty;
         mapSearchBox.Text = string.Empty;
+        flightNumberBox.Text = string.Empty;
         lastResponse = string.Empty;
         altitudeFeet = 0.0;
         cargoWeight = 0;

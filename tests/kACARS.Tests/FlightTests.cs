@@ -171,6 +171,13 @@ namespace kACARS.Tests
                 Assert.Equal(string.Empty, driver.Text("mapSearchBox"));
                 Assert.Equal(0, driver.Get<int>("waypointCount"));
                 Assert.True(driver.Get<Button>("exportButton").Enabled);
+
+                // The same booking, with the same cruise altitude, loads and starts again.
+                int reports = driver.ServerLog.ToString().Split('\n').Count(l => l.Contains("POST report KAC001"));
+                driver.Click("exportButton");
+                driver.Click("importButton");
+                Assert.Equal(Driver.Token(1817356958), driver.Text("importBox"));
+                Assert.Equal(reports + 1, driver.ServerLog.ToString().Split('\n').Count(l => l.Contains("POST report KAC001")));
             }
         }
     }
