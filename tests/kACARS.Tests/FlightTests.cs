@@ -173,11 +173,12 @@ namespace kACARS.Tests
                 Assert.True(driver.Get<Button>("exportButton").Enabled);
 
                 // The same booking, with the same cruise altitude, loads and starts again.
-                int reports = driver.ServerLog.ToString().Split('\n').Count(l => l.Contains("POST report KAC001"));
+                Func<int> reports = () => driver.ServerLog.ToString().Split('\n').Count(l => l.Contains("POST report KAC001"));
+                int before = reports();
                 driver.Click("exportButton");
                 driver.Click("importButton");
                 Assert.Equal(Driver.Token(1817356958), driver.Text("importBox"));
-                Assert.Equal(reports + 1, driver.ServerLog.ToString().Split('\n').Count(l => l.Contains("POST report KAC001")));
+                Assert.Equal(before + 1, reports());
             }
         }
     }
