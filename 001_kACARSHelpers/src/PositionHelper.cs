@@ -33,8 +33,8 @@ namespace kACARS_Helpers {
         }
 
         public static double GetFeetBetweenCoordinates(double lon1, double lat1, double lon2, double lat2) {
-            // This multiplies the nautical mile result by 5280, the feet in a statute mile.
-            return GetMilesBetweenCoordinates(lon1, lat1, lon2, lat2) * 5280d;
+            // This multiplies the nautical mile result by 6076.12, the feet in a nautical mile.
+            return GetMilesBetweenCoordinates(lon1, lat1, lon2, lat2) * 6076.12d;
         }
 
         public static Coordinate GetPoint(double start_lat, double start_lon,

@@ -14,6 +14,8 @@ namespace kACARS.Tests
             Assert.Equal(60.11, PositionHelper.GetMilesBetweenCoordinates(10, 0, 10, 1), 2);
             Assert.Equal(462, PositionHelper.GetMilesBetweenCoordinates(47.9689, 29.2266, 55.3644, 25.2528), 0);
             Assert.Equal(0, PositionHelper.GetMilesBetweenCoordinates(5, 5, 5, 5));
+            // A nautical mile is 6076.12 feet.
+            Assert.Equal(365222, PositionHelper.GetFeetBetweenCoordinates(10, 0, 10, 1), 0);
         }
 
         [Fact]
