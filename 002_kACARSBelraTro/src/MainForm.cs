@@ -288,7 +288,7 @@ public sealed partial class MainForm : Form
                 throw flightError;
             }
         }
-        catch (Exception) { }
+        catch (Exception) { return; }
 
         // Each call adds one tank: level and capacity, converted to pounds. The eleven pairs must
         // stay matched level-to-capacity, because swapping a pair changes the total. The result
@@ -1046,7 +1046,7 @@ public sealed partial class MainForm : Form
     }
     private void Login(object sender, EventArgs e)
     {
-        passwordText.Text.Replace(StringLookup.GetString(1817356554), string.Empty);
+        passwordText.Text = passwordText.Text.Replace(StringLookup.GetString(1817356554), string.Empty);
         pilotIdText.Text = pilotIdText.Text.ToUpper();
         sessionToken = StringLookup.GetString(1817356498);
         GetInfoFunction();
@@ -1126,6 +1126,7 @@ public sealed partial class MainForm : Form
             tabIndex = 6;
             QueryChat(tabIndex, emptyStatus);
         }
+        FormClosing -= HandleFormClosing;
         Application.Exit();
     }
     private void StopOnlineSession(object sender, EventArgs e)

@@ -12,8 +12,8 @@ static class Program
     {
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
-        // Run blocks until MainForm closes, so anything after it runs only at shutdown.
-        Application.Run(new MainForm());
+        // Run blocks until MainForm closes, so the browser emulation is set before it.
         InternetExplorerBrowserEmulation.IEEmulation.InternetExplorerBrowserEmulation.SetBrowserEmulationVersion();
+        Application.Run(new MainForm());
     }
 } // End of class Program

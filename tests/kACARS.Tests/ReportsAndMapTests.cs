@@ -61,7 +61,9 @@ namespace kACARS.Tests
                 Assert.Contains("'KAC001'", page);
                 Assert.Contains("\"alpha\"", page);
                 Assert.Contains(Driver.Token(1817360514) + "29.2266" + Driver.Token(1817360464) + "47.9689", page);
-                Assert.Contains(Driver.Token(1817360402) + "OKBK", page);
+                string route = Driver.Token(1817360402) + "OKBK";
+                Assert.Contains(route, page);
+                Assert.Equal(page.IndexOf(route), page.LastIndexOf(route));
                 Assert.Contains(Driver.Token(1817360357) + "OMDB", page);
                 Assert.Contains("27.5" + Driver.Token(1817360464) + "51.5", page);
                 Assert.Contains("26.75" + Driver.Token(1817360464) + "53", page);
@@ -74,9 +76,10 @@ namespace kACARS.Tests
         {
             using (Driver driver = new Driver())
             {
-                driver.Login("KAC001", "alpha");
+                driver.Login("KAC004", "d$0lta");
                 driver.Call("ClearMapRoute");
                 string page = File.ReadAllText(Driver.MapPage);
+                Assert.Contains("\"d$0lta\"", page);
                 Assert.DoesNotContain("''", page);
                 Assert.DoesNotContain(Driver.Token(1817359943), page);
                 Assert.DoesNotContain(Driver.Token(1817360514), page);

@@ -27,11 +27,11 @@ namespace kACARS___BelraTro {
                 // back in single quotes, the password without quotes.
                 oldText = @"(''account_pid_number_from_vamsys'')";
                 newText = @"'" + pid + @"'";
-                txtContent = System.Text.RegularExpressions.Regex.Replace(txtContent, oldText, newText);
+                txtContent = System.Text.RegularExpressions.Regex.Replace(txtContent, oldText, newText.Replace("$", "$$"));
 
                 oldText = @"(''pasw3'')";
                 newText = passw;
-                txtContent = System.Text.RegularExpressions.Regex.Replace(txtContent, oldText, newText);
+                txtContent = System.Text.RegularExpressions.Regex.Replace(txtContent, oldText, newText.Replace("$", "$$"));
 
                 oldText = @"(''case1_departure_from_vamsys'')";
                 // A first departure element of "0" removes the placeholder; otherwise departure
@@ -54,13 +54,14 @@ namespace kACARS___BelraTro {
                 {
                     newText = string.Empty;
                 }
-                txtContent = System.Text.RegularExpressions.Regex.Replace(txtContent, oldText, newText);
+                txtContent = System.Text.RegularExpressions.Regex.Replace(txtContent, oldText, newText.Replace("$", "$$"));
 
                 oldText = @"(''take_over_routine'')";
                 if (myLiveries.Count > 0)
                 {
                     // Markers are numbered from 0; the loop below uses the same numbers, so both
                     // loops must stay in step.
+                    newText = string.Empty;
                     int markerCount = 0;
                     foreach (MainForm.GeoPoint point in myLiveries)
                     {
@@ -90,7 +91,7 @@ namespace kACARS___BelraTro {
                 {
                     newText = string.Empty;
                 }
-                txtContent = System.Text.RegularExpressions.Regex.Replace(txtContent, oldText, newText);
+                txtContent = System.Text.RegularExpressions.Regex.Replace(txtContent, oldText, newText.Replace("$", "$$"));
 
                 txtFile = Application.StartupPath + StringLookup.Get(1817359520);
                 {
