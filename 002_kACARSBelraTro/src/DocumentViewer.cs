@@ -95,6 +95,6 @@ public sealed class DocumentViewer : Form
         string request = StringLookup.aey(1817376639) + m_Ident;
         // The fetch runs on the UI thread during Load, so the window does not appear until the
         // response arrives.
-        textBox_Raw.Text = m_Loader.fj(request, string.Empty);
+        textBox_Raw.Text = m_Loader.Fetch(request, string.Empty);
     }
 }

@@ -5,14 +5,13 @@ using System.IO;
 using kACARS_Helpers;
 
 /// <summary>
-/// A flight in progress as SaveFlight keeps it and LoadFlightFile restores it. Each setter is
-/// paired with the getter that reads the same value back: string values by the same name, number
-/// values by the name of their getter. The file is one "name=value" line a value.
+/// A flight in progress as SaveFlight keeps it and LoadFlightFile restores it. Each value is set
+/// and read back by one name. The file is one "name=value" line a value.
 /// </summary>
 public sealed class FlightRecord
 {
     private readonly Dictionary<string, string> values = new Dictionary<string, string>();
-    public List<LogEntry> av = new List<LogEntry>();
+    public List<LogEntry> Entries = new List<LogEntry>();
 
     #region Values
     private void Set(string name, object value)
@@ -38,119 +37,119 @@ public sealed class FlightRecord
     #endregion Values
 
     #region Text
-    public void ct(string value) { Set("ct", value); }
-    public string ct() { return Text("ct"); }
-    public void cu(string value) { Set("cu", value); }
-    public string cu() { return Text("cu"); }
-    public void cv(string value) { Set("cv", value); }
-    public string cv() { return Text("cv"); }
-    public void cw(string value) { Set("cw", value); }
-    public string cw() { return Text("cw"); }
-    public void cx(string value) { Set("cx", value); }
-    public string cx() { return Text("cx"); }
-    public void cy(string value) { Set("cy", value); }
-    public string cy() { return Text("cy"); }
-    public void cz(string value) { Set("cz", value); }
-    public string cz() { return Text("cz"); }
-    public void da(string value) { Set("da", value); }
-    public string da() { return Text("da"); }
-    public void db(string value) { Set("db", value); }
-    public string db() { return Text("db"); }
-    public void dc(string value) { Set("dc", value); }
-    public string dc() { return Text("dc"); }
-    public void dd(string value) { Set("dd", value); }
-    public string dd() { return Text("dd"); }
-    public void de(string value) { Set("de", value); }
-    public string de() { return Text("de"); }
-    public void df(string value) { Set("df", value); }
-    public string df() { return Text("df"); }
-    public void dg(string value) { Set("dg", value); }
-    public string dg() { return Text("dg"); }
-    public void dh(string value) { Set("dh", value); }
-    public string dh() { return Text("dh"); }
-    public void di(string value) { Set("di", value); }
-    public string di() { return Text("di"); }
-    public void dj(string value) { Set("dj", value); }
-    public string dj() { return Text("dj"); }
-    public void dk(string value) { Set("dk", value); }
-    public string dk() { return Text("dk"); }
-    public void dl(string value) { Set("dl", value); }
-    public string dl() { return Text("dl"); }
-    public void dm(string value) { Set("dm", value); }
-    public string dm() { return Text("dm"); }
-    public void dn(string value) { Set("dn", value); }
-    public string dn() { return Text("dn"); }
-    public void dp(string value) { Set("dp", value); }
-    public string dp() { return Text("dp"); }
-    public void dq(string value) { Set("dq", value); }
-    public string dq() { return Text("dq"); }
-    public void dr(string value) { Set("dr", value); }
-    public string dr() { return Text("dr"); }
-    public void ds(string value) { Set("ds", value); }
-    public string ds() { return Text("ds"); }
-    public void dt(string value) { Set("dt", value); }
-    public string dt() { return Text("dt"); }
+    public void FlightNumber(string value) { Set("ct", value); }
+    public string FlightNumber() { return Text("ct"); }
+    public void FlightTime(string value) { Set("cu", value); }
+    public string FlightTime() { return Text("cu"); }
+    public void Aircraft(string value) { Set("cv", value); }
+    public string Aircraft() { return Text("cv"); }
+    public void FuelUnitCode(string value) { Set("cw", value); }
+    public string FuelUnitCode() { return Text("cw"); }
+    public void Departure(string value) { Set("cx", value); }
+    public string Departure() { return Text("cx"); }
+    public void StartTime(string value) { Set("cy", value); }
+    public string StartTime() { return Text("cy"); }
+    public void Heading(string value) { Set("cz", value); }
+    public string Heading() { return Text("cz"); }
+    public void Arrival(string value) { Set("da", value); }
+    public string Arrival() { return Text("da"); }
+    public void Speed(string value) { Set("db", value); }
+    public string Speed() { return Text("db"); }
+    public void AcarsLog(string value) { Set("dc", value); }
+    public string AcarsLog() { return Text("dc"); }
+    public void ZuluTime(string value) { Set("dd", value); }
+    public string ZuluTime() { return Text("dd"); }
+    public void Date(string value) { Set("de", value); }
+    public string Date() { return Text("de"); }
+    public void PlannedFuel(string value) { Set("df", value); }
+    public string PlannedFuel() { return Text("df"); }
+    public void CargoUnit(string value) { Set("dg", value); }
+    public string CargoUnit() { return Text("dg"); }
+    public void Airport(string value) { Set("dh", value); }
+    public string Airport() { return Text("dh"); }
+    public void Notes(string value) { Set("di", value); }
+    public string Notes() { return Text("di"); }
+    public void Route(string value) { Set("dj", value); }
+    public string Route() { return Text("dj"); }
+    public void Password(string value) { Set("dk", value); }
+    public string Password() { return Text("dk"); }
+    public void Host(string value) { Set("dl", value); }
+    public string Host() { return Text("dl"); }
+    public void Flag(string value) { Set("dm", value); }
+    public string Flag() { return Text("dm"); }
+    public void Browser(string value) { Set("dn", value); }
+    public string Browser() { return Text("dn"); }
+    public void Temp(string value) { Set("dp", value); }
+    public string Temp() { return Text("dp"); }
+    public void Crew(string value) { Set("dq", value); }
+    public string Crew() { return Text("dq"); }
+    public void Captain(string value) { Set("dr", value); }
+    public string Captain() { return Text("dr"); }
+    public void Dispatcher(string value) { Set("ds", value); }
+    public string Dispatcher() { return Text("ds"); }
+    public void Registration(string value) { Set("dt", value); }
+    public string Registration() { return Text("dt"); }
     #endregion Text
 
     #region Numbers
-    public void cr(int value) { Set("agi", value); }
-    public int agi() { return Integer("agi"); }
-    public void cs(int value) { Set("agl", value); }
-    public int agl() { return Integer("agl"); }
-    public void ct(int value) { Set("ago", value); }
-    public int ago() { return Integer("ago"); }
-    public void cu(int value) { Set("agr", value); }
-    public int agr() { return Integer("agr"); }
-    public void cv(int value) { Set("agt", value); }
-    public int agt() { return Integer("agt"); }
-    public void cw(int value) { Set("agu", value); }
-    public int agu() { return Integer("agu"); }
-    public void cx(int value) { Set("agv", value); }
-    public int agv() { return Integer("agv"); }
-    public void cy(int value) { Set("agw", value); }
-    public int agw() { return Integer("agw"); }
-    public void cz(int value) { Set("agx", value); }
-    public int agx() { return Integer("agx"); }
-    public void da(int value) { Set("agy", value); }
-    public int agy() { return Integer("agy"); }
-    public void db(int value) { Set("agz", value); }
-    public int agz() { return Integer("agz"); }
-    public void dc(int value) { Set("aha", value); }
-    public int aha() { return Integer("aha"); }
-    public void dd(int value) { Set("ahb", value); }
-    public int ahb() { return Integer("ahb"); }
-    public void cr(double value) { Set("agj", value.ToString("R", CultureInfo.InvariantCulture)); }
-    public double agj() { return Number("agj"); }
-    public void cs(double value) { Set("agn", value.ToString("R", CultureInfo.InvariantCulture)); }
-    public double agn() { return Number("agn"); }
-    public void ct(double value) { Set("agq", value.ToString("R", CultureInfo.InvariantCulture)); }
-    public double agq() { return Number("agq"); }
-    public void cu(double value) { Set("ags", value.ToString("R", CultureInfo.InvariantCulture)); }
-    public double ags() { return Number("ags"); }
+    public void ClockMinutes(int value) { Set("agi", value); }
+    public int ClockMinutes() { return Integer("agi"); }
+    public void ClockHours(int value) { Set("agl", value); }
+    public int ClockHours() { return Integer("agl"); }
+    public void CruiseAltitude(int value) { Set("ago", value); }
+    public int CruiseAltitude() { return Integer("ago"); }
+    public void StartingFuel(int value) { Set("agr", value); }
+    public int StartingFuel() { return Integer("agr"); }
+    public void FuelUsed(int value) { Set("agt", value); }
+    public int FuelUsed() { return Integer("agt"); }
+    public void FlightId(int value) { Set("agu", value); }
+    public int FlightId() { return Integer("agu"); }
+    public void ServerFlightSeconds(int value) { Set("agv", value); }
+    public int ServerFlightSeconds() { return Integer("agv"); }
+    public void HighestSimulationRate(int value) { Set("agw", value); }
+    public int HighestSimulationRate() { return Integer("agw"); }
+    public void PhaseStep(int value) { Set("agx", value); }
+    public int PhaseStep() { return Integer("agx"); }
+    public void ExtraOne(int value) { Set("agy", value); }
+    public int ExtraOne() { return Integer("agy"); }
+    public void ExtraTwo(int value) { Set("agz", value); }
+    public int ExtraTwo() { return Integer("agz"); }
+    public void ExtraThree(int value) { Set("aha", value); }
+    public int ExtraThree() { return Integer("aha"); }
+    public void ExtraFour(int value) { Set("ahb", value); }
+    public int ExtraFour() { return Integer("ahb"); }
+    public void DepartureLongitude(double value) { Set("agj", value.ToString("R", CultureInfo.InvariantCulture)); }
+    public double DepartureLongitude() { return Number("agj"); }
+    public void DepartureLatitude(double value) { Set("agn", value.ToString("R", CultureInfo.InvariantCulture)); }
+    public double DepartureLatitude() { return Number("agn"); }
+    public void ArrivalLongitude(double value) { Set("agq", value.ToString("R", CultureInfo.InvariantCulture)); }
+    public double ArrivalLongitude() { return Number("agq"); }
+    public void ArrivalLatitude(double value) { Set("ags", value.ToString("R", CultureInfo.InvariantCulture)); }
+    public double ArrivalLatitude() { return Number("ags"); }
     #endregion Numbers
 
     #region File
     /// <summary>
-    /// Writes the record to the saved-flights folder, named by its flight (ct).
+    /// Writes the record to the saved-flights folder, named by its flight number.
     /// </summary>
-    public void cr()
+    public void Save()
     {
         List<string> lines = new List<string>();
         foreach (KeyValuePair<string, string> value in values)
         {
             lines.Add(value.Key + "=" + Escape(value.Value));
         }
-        foreach (LogEntry entry in av)
+        foreach (LogEntry entry in Entries)
         {
-            lines.Add("av=" + string.Join("\t", new string[] { Escape(entry.ar()), entry.agb().ToString(), entry.at().ToString(), entry.agc().ToString(), entry.age().ToString(), entry.au().ToString("o"), Escape(entry.agf()), entry.agd().ToString(), Escape(entry.agg()) }));
+            lines.Add("av=" + string.Join("\t", new string[] { Escape(entry.Name()), entry.Code().ToString(), entry.Fuel().ToString(), entry.Wind().ToString(), entry.Temperature().ToString(), entry.Time().ToString("o"), Escape(entry.Tag()), entry.Status().ToString(), Escape(entry.Note()) }));
         }
-        File.WriteAllLines(Path.Combine(PathHelper.ag(), ct() + ".txt"), lines.ToArray());
+        File.WriteAllLines(Path.Combine(PathHelper.SavedFlightsFolder(), FlightNumber() + ".txt"), lines.ToArray());
     }
 
     /// <summary>
-    /// Reads a record written by cr().
+    /// Reads a record written by Save().
     /// </summary>
-    public void cr(string path)
+    public void Load(string path)
     {
         foreach (string line in File.ReadAllLines(path))
         {
@@ -167,7 +166,7 @@ public sealed class FlightRecord
                 continue;
             }
             string[] fields = value.Split('\t');
-            av.Add(new LogEntry(Unescape(fields[0]), int.Parse(fields[1]), int.Parse(fields[2]), int.Parse(fields[3]), int.Parse(fields[4]),
+            Entries.Add(new LogEntry(Unescape(fields[0]), int.Parse(fields[1]), int.Parse(fields[2]), int.Parse(fields[3]), int.Parse(fields[4]),
                 DateTime.Parse(fields[5], CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind), Unescape(fields[6]), bool.Parse(fields[7]), Unescape(fields[8])));
         }
     }
@@ -218,13 +217,13 @@ public sealed class LogEntry
         this.note = note;
     }
 
-    public string ar() { return name; }
-    public int agb() { return code; }
-    public int at() { return fuel; }
-    public int agc() { return wind; }
-    public int age() { return temperature; }
-    public DateTime au() { return time; }
-    public string agf() { return tag; }
-    public bool agd() { return status; }
-    public string agg() { return note; }
+    public string Name() { return name; }
+    public int Code() { return code; }
+    public int Fuel() { return fuel; }
+    public int Wind() { return wind; }
+    public int Temperature() { return temperature; }
+    public DateTime Time() { return time; }
+    public string Tag() { return tag; }
+    public bool Status() { return status; }
+    public string Note() { return note; }
 }

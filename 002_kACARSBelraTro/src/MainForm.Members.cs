@@ -493,7 +493,7 @@ public sealed partial class MainForm : Form
 
     private Image FetchingIMG(string url)
     {
-        return new DocumentLoader().fj(url);
+        return new DocumentLoader().Fetch(url);
     }
 
     /// <summary>
@@ -844,7 +844,7 @@ public sealed partial class MainForm : Form
     #endregion Map
 
     #region Recovery
-    private void aag(string message)
+    private void ShowStatusMessage(string message)
     {
         statusStripLabel.Text = message;
         ShowToolStrip(true);
@@ -855,22 +855,22 @@ public sealed partial class MainForm : Form
     /// A restored flight is already under way: the first tick must not take its fuel as the
     /// starting figure again.
     /// </summary>
-    private void aag(bool restored)
+    private void MarkRestored(bool restored)
     {
         inboundFlag = restored;
     }
 
-    private void aag(int ticks)
+    private void SetAutoSaveTicks(int ticks)
     {
         autoSaveTicks = ticks;
     }
 
-    private int ahf()
+    private int AutoSaveTicks()
     {
         return autoSaveTicks;
     }
 
-    private int ahe()
+    private int AutoSaveInterval()
     {
         return kACARS___BelraTro.Properties.Settings.Default.Recovery_AutoSaveInterval;
     }

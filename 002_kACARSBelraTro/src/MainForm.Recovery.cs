@@ -20,52 +20,52 @@ public sealed partial class MainForm : Form
 						if (!this.charterFlag)
 						{
 							FlightRecord record = new FlightRecord();
-							record.cw(this.flightId);
-							record.cx(this.passengerCount);
-							record.da(this.cargoBox.Text);
-							record.dd(this.originBox.Text);
-							record.cx(this.airlineBox.Text);
-							record.cy(this.arrivalBox.Text);
-							record.cz(this.headingBox.Text);
-							record.db(this.speedBox.Text);
-							record.ct(Convert.ToInt32(this.flightNumberBox.Text));
-							record.dc(this.mapSearchBox.Text);
-							record.ct(this.flightSearchBox.Text);
-							record.cu(this.callsignBox.Text);
-							record.cv(this.aircraftBox.Text);
-							record.cs(this.elapsedSeconds);
-							record.cr(this.maxRetries);
-							record.cw(this.routeCode);
-							record.cu(this.cargoWeight);
-							record.cv(this.fuelWeight2);
-							record.df(this.departureBox.Text);
-							record.cy(this.altitude);
-							record.de(this.dateBox.Text);
-							record.cz(this.cargoWeight2);
-							record.cr(this.distance);
-							record.cs(this.balanceA);
-							record.ct(this.balanceB);
-							record.cu(this.landingWeight);
-							record.dg(this.cargoUnitBox.Text);
-							record.dp(this.tempBox.Text);
-							record.di(this.notesBox.Text);
-							record.dj(this.imageNameBox.Text);
-							record.dm(this.flagBox.Text);
-							record.dl(this.hostBox.Text);
-							record.dh(this.airportBox.Text);
-							record.dk(this.passwordBox.Text);
-							record.dn(this.browserBox.Text);
-							record.da(StringHelper.StringInTo_Integer(this.noteNineteen));
-							record.dq(this.crewName);
-							record.db(StringHelper.StringInTo_Integer(this.endCount));
-							record.dr(this.captainName);
-							record.dc(StringHelper.StringInTo_Integer(this.cargoCount));
-							record.ds(this.dispatcherName);
-							record.dd(StringHelper.StringInTo_Integer(this.baggageCount));
-							record.dt(this.aircraftReg);
-							record.cr();
-							this.WriteToSimulator(record.ct());
-							this.aag(StringLookup.aey(1817353526));
+							record.FlightId(this.flightId);
+							record.ServerFlightSeconds(this.passengerCount);
+							record.Arrival(this.cargoBox.Text);
+							record.ZuluTime(this.originBox.Text);
+							record.Departure(this.airlineBox.Text);
+							record.StartTime(this.arrivalBox.Text);
+							record.Heading(this.headingBox.Text);
+							record.Speed(this.speedBox.Text);
+							record.CruiseAltitude(Convert.ToInt32(this.flightNumberBox.Text));
+							record.AcarsLog(this.mapSearchBox.Text);
+							record.FlightNumber(this.flightSearchBox.Text);
+							record.FlightTime(this.callsignBox.Text);
+							record.Aircraft(this.aircraftBox.Text);
+							record.ClockHours(this.elapsedSeconds);
+							record.ClockMinutes(this.maxRetries);
+							record.FuelUnitCode(this.routeCode);
+							record.StartingFuel(this.cargoWeight);
+							record.FuelUsed(this.fuelWeight2);
+							record.PlannedFuel(this.departureBox.Text);
+							record.HighestSimulationRate(this.altitude);
+							record.Date(this.dateBox.Text);
+							record.PhaseStep(this.cargoWeight2);
+							record.DepartureLongitude(this.distance);
+							record.DepartureLatitude(this.balanceA);
+							record.ArrivalLongitude(this.balanceB);
+							record.ArrivalLatitude(this.landingWeight);
+							record.CargoUnit(this.cargoUnitBox.Text);
+							record.Temp(this.tempBox.Text);
+							record.Notes(this.notesBox.Text);
+							record.Route(this.imageNameBox.Text);
+							record.Flag(this.flagBox.Text);
+							record.Host(this.hostBox.Text);
+							record.Airport(this.airportBox.Text);
+							record.Password(this.passwordBox.Text);
+							record.Browser(this.browserBox.Text);
+							record.ExtraOne(StringHelper.StringInTo_Integer(this.noteNineteen));
+							record.Crew(this.crewName);
+							record.ExtraTwo(StringHelper.StringInTo_Integer(this.endCount));
+							record.Captain(this.captainName);
+							record.ExtraThree(StringHelper.StringInTo_Integer(this.cargoCount));
+							record.Dispatcher(this.dispatcherName);
+							record.ExtraFour(StringHelper.StringInTo_Integer(this.baggageCount));
+							record.Registration(this.aircraftReg);
+							record.Save();
+							this.WriteToSimulator(record.FlightNumber());
+							this.ShowStatusMessage(StringLookup.aey(1817353526));
 						}
 					}
 				}
@@ -108,77 +108,77 @@ public sealed partial class MainForm : Form
 			if (File.Exists(text))
 			{
 				FlightRecord record = new FlightRecord();
-				record.cr(text);
-				this.flightSearchBox.Text = record.ct();
-				this.callsignBox.Text = record.cu();
-				this.aircraftBox.Text = record.cv();
-				this.maxRetries = record.agi();
-				this.elapsedSeconds = record.agl();
-				this.routeCode = record.cw();
-				this.flightNumberBox.Text = record.ago().ToString();
-				this.airlineBox.Text = record.cx();
-				this.arrivalBox.Text = record.cy();
-				this.headingBox.Text = record.cz();
-				this.cargoBox.Text = record.da();
-				this.speedBox.Text = record.db();
-				this.cargoWeight = record.agr();
-				this.fuelWeight2 = record.agt();
-				this.mapSearchBox.Text = record.dc();
-				this.originBox.Text = record.dd();
-				this.dateBox.Text = record.de();
-				this.departureBox.Text = record.df();
-				this.flightId = record.agu();
-				this.passengerCount = record.agv();
-				this.altitude = record.agw();
-				this.cargoWeight2 = record.agx();
-				this.noteNineteen = record.agy().ToString();
-				this.endCount = record.agz().ToString();
-				this.cargoCount = record.aha().ToString();
-				this.baggageCount = record.ahb().ToString();
-				this.crewName = record.dq();
-				this.captainName = record.dr();
-				this.dispatcherName = record.ds();
-				this.aircraftReg = record.dt();
-				this.distance = record.agj();
-				this.balanceA = record.agn();
-				this.balanceB = record.agq();
-				this.landingWeight = record.ags();
+				record.Load(text);
+				this.flightSearchBox.Text = record.FlightNumber();
+				this.callsignBox.Text = record.FlightTime();
+				this.aircraftBox.Text = record.Aircraft();
+				this.maxRetries = record.ClockMinutes();
+				this.elapsedSeconds = record.ClockHours();
+				this.routeCode = record.FuelUnitCode();
+				this.flightNumberBox.Text = record.CruiseAltitude().ToString();
+				this.airlineBox.Text = record.Departure();
+				this.arrivalBox.Text = record.StartTime();
+				this.headingBox.Text = record.Heading();
+				this.cargoBox.Text = record.Arrival();
+				this.speedBox.Text = record.Speed();
+				this.cargoWeight = record.StartingFuel();
+				this.fuelWeight2 = record.FuelUsed();
+				this.mapSearchBox.Text = record.AcarsLog();
+				this.originBox.Text = record.ZuluTime();
+				this.dateBox.Text = record.Date();
+				this.departureBox.Text = record.PlannedFuel();
+				this.flightId = record.FlightId();
+				this.passengerCount = record.ServerFlightSeconds();
+				this.altitude = record.HighestSimulationRate();
+				this.cargoWeight2 = record.PhaseStep();
+				this.noteNineteen = record.ExtraOne().ToString();
+				this.endCount = record.ExtraTwo().ToString();
+				this.cargoCount = record.ExtraThree().ToString();
+				this.baggageCount = record.ExtraFour().ToString();
+				this.crewName = record.Crew();
+				this.captainName = record.Captain();
+				this.dispatcherName = record.Dispatcher();
+				this.aircraftReg = record.Registration();
+				this.distance = record.DepartureLongitude();
+				this.balanceA = record.DepartureLatitude();
+				this.balanceB = record.ArrivalLongitude();
+				this.landingWeight = record.ArrivalLatitude();
 				int num = 0;
-				foreach (LogEntry entry in record.av)
+				foreach (LogEntry entry in record.Entries)
 				{
-					this.entryNames[num] = entry.ar();
-					this.entryCodes[num] = entry.agb().ToString();
-					this.entryFuels[num] = entry.at().ToString();
-					this.entryWinds[num] = entry.agc().ToString();
-					this.entryTemps[num] = entry.age().ToString();
-					this.entryTimes[num] = entry.au().ToString();
-					this.entryTags[num] = entry.agf();
-					this.entryStatuses[num] = (entry.agd() ? StringLookup.aey(1817361880) : StringLookup.aey(1817361872));
-					this.entryNotes[num] = entry.agg();
+					this.entryNames[num] = entry.Name();
+					this.entryCodes[num] = entry.Code().ToString();
+					this.entryFuels[num] = entry.Fuel().ToString();
+					this.entryWinds[num] = entry.Wind().ToString();
+					this.entryTemps[num] = entry.Temperature().ToString();
+					this.entryTimes[num] = entry.Time().ToString();
+					this.entryTags[num] = entry.Tag();
+					this.entryStatuses[num] = (entry.Status() ? StringLookup.aey(1817361880) : StringLookup.aey(1817361872));
+					this.entryNotes[num] = entry.Note();
 					num++;
 				}
-				this.cargoUnitBox.Text = record.dg();
-				this.routeBox.Text = record.dj();
-				this.imageNameBox.Text = record.dj();
-				this.airportBox.Text = record.dh();
-				this.serverBox.Text = record.dg();
-				this.passwordBox.Text = record.dk();
-				this.browserBox.Text = record.dn();
-				this.tempBox.Text = record.dp();
-				this.hostBox.Text = record.dl();
-				this.flagBox.Text = record.dm();
-				this.notesBox.Text = record.di();
+				this.cargoUnitBox.Text = record.CargoUnit();
+				this.routeBox.Text = record.Route();
+				this.imageNameBox.Text = record.Route();
+				this.airportBox.Text = record.Airport();
+				this.serverBox.Text = record.CargoUnit();
+				this.passwordBox.Text = record.Password();
+				this.browserBox.Text = record.Browser();
+				this.tempBox.Text = record.Temp();
+				this.hostBox.Text = record.Host();
+				this.flagBox.Text = record.Flag();
+				this.notesBox.Text = record.Notes();
 				string filename = this.baseUrl + StringLookup.aey(1817358625) + this.imageNameBox.Text + StringLookup.aey(1817358553);
 				DocumentLoader loader = new DocumentLoader();
-				Image image = loader.fj(filename);
+				Image image = loader.Fetch(filename);
 				this.imagePictureBox.Image = image;
 				this.imagePictureBox.SizeMode = PictureBoxSizeMode.CenterImage;
-				this.aag(true);
+				this.MarkRestored(true);
 				this.exportButton.Enabled = false;
 				this.importButton.Enabled = true;
 				this.openButton.Enabled = true;
 				this.saveButton2.Enabled = true;
-				this.WriteRouteToSimulator(record.ct());
+				this.WriteRouteToSimulator(record.FlightNumber());
 			}
 		}
 	}
@@ -216,7 +216,7 @@ public sealed partial class MainForm : Form
 		{
 			this.openMenuItem.Enabled = false;
 			this.fileDialog.Filter = StringLookup.aey(1817353427);
-			this.fileDialog.InitialDirectory = PathHelper.ag();
+			this.fileDialog.InitialDirectory = PathHelper.SavedFlightsFolder();
 			this.fileDialog.FileName = StringLookup.aey(1817353445);
 			if (this.fileDialog.ShowDialog() == DialogResult.OK)
 			{
@@ -263,11 +263,11 @@ public sealed partial class MainForm : Form
 				if (this.elapsedSeconds2 >= 1000)
 				{
 					this.saveMenuItem.Enabled = true;
-					this.aag(this.ahf() + 1);
-					if (this.ahf() > this.ahe())
+					this.SetAutoSaveTicks(this.AutoSaveTicks() + 1);
+					if (this.AutoSaveTicks() > this.AutoSaveInterval())
 					{
 						this.SaveFlight();
-						this.aag(0);
+						this.SetAutoSaveTicks(0);
 					}
 					return;
 				}

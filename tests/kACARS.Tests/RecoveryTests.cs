@@ -8,7 +8,7 @@ namespace kACARS.Tests
 {
     public class RecoveryTests
     {
-        private static readonly string SavedFlight = Path.Combine(PathHelper.ag(), "KAC101.txt");
+        private static readonly string SavedFlight = Path.Combine(PathHelper.SavedFlightsFolder(), "KAC101.txt");
 
         /// <summary>
         /// A started flight, climbing out at about 2000 ft above the ground.
@@ -84,7 +84,7 @@ namespace kACARS.Tests
                 Assert.False(File.Exists(SavedFlight));
                 driver.Handler("OnTimerTick");
                 Assert.True(File.Exists(SavedFlight));
-                Assert.Equal(0, driver.Call("ahf"));
+                Assert.Equal(0, driver.Call("AutoSaveTicks"));
             }
             File.Delete(SavedFlight);
         }

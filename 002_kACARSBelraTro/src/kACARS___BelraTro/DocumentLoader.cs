@@ -14,7 +14,7 @@ namespace kACARS___BelraTro {
         /// Posts the request (a query appended to URLbase) with the post text as its body, and
         /// returns the server's answer, or the error text when the server can't be reached.
         /// </summary>
-        public string fj(string request, string post) {
+        public string Fetch(string request, string post) {
             try {
                 using (WebClient client = new WebClient()) {
                     client.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
@@ -28,7 +28,7 @@ namespace kACARS___BelraTro {
         /// <summary>
         /// The image at that address, or none when it can't be had.
         /// </summary>
-        public Image fj(string url) {
+        public Image Fetch(string url) {
             try {
                 using (WebClient client = new WebClient()) {
                     return Image.FromStream(new MemoryStream(client.DownloadData(url)));
