@@ -457,7 +457,7 @@ public sealed partial class MainForm : Form
 		this.connectButton.Text = "Simulator Configuration";
 		this.tooltip.SetToolTip(this.connectButton, "Simulator Configuration");
 		this.connectButton.UseVisualStyleBackColor = true;
-		this.connectButton.Click += new System.EventHandler(this.handleConnectTimerElapsed);
+		this.connectButton.Click += new System.EventHandler(this.ConnectToSimulator);
 		// 
 		// loginGroup
 		// 
@@ -1292,7 +1292,7 @@ public sealed partial class MainForm : Form
 		this.exportButton.Text = StringLookup.Get(1817350914);
 		this.tooltip.SetToolTip(this.exportButton, StringLookup.Get(1817350914));
 		this.exportButton.UseVisualStyleBackColor = true;
-		this.exportButton.Click += new System.EventHandler(this.HandleFlightPlanRefresh);
+		this.exportButton.Click += new System.EventHandler(this.LoadBookedFlight);
 		// 
 		// exportBox
 		// 
@@ -1342,7 +1342,7 @@ public sealed partial class MainForm : Form
 		this.clearButton.Text = StringLookup.Get(1817350791);
 		this.tooltip.SetToolTip(this.clearButton, StringLookup.Get(1817350791));
 		this.clearButton.UseVisualStyleBackColor = true;
-		this.clearButton.Click += new System.EventHandler(this.HandleResumeFlight);
+		this.clearButton.Click += new System.EventHandler(this.EndFlight);
 		// 
 		// deleteButton
 		// 
@@ -1357,7 +1357,7 @@ public sealed partial class MainForm : Form
 		this.deleteButton.Text = StringLookup.Get(1817350829);
 		this.tooltip.SetToolTip(this.deleteButton, StringLookup.Get(1817350829));
 		this.deleteButton.UseVisualStyleBackColor = true;
-		this.deleteButton.Click += new System.EventHandler(this.HandleBoardingCheck);
+		this.deleteButton.Click += new System.EventHandler(this.FileReport);
 		// 
 		// notesBox2
 		// 

@@ -284,71 +284,71 @@ public sealed partial class MainForm : Form
     #region Simulator Offsets
     // Altitude in metres, ground speed (m/s * 65536), indicated and true airspeed (knots * 128),
     // vertical speed now and at touchdown (m/s * 256), pushback state (3 = none) and pitch.
-    private Offset<int> simIntA = new Offset<int>(0x0574);
-    private Offset<int> simIntB = new Offset<int>(0x02B4);
-    private Offset<int> simIntC = new Offset<int>(0x02BC);
-    private Offset<int> simIntD = new Offset<int>(0x02B8);
-    private Offset<int> simIntE = new Offset<int>(0x02C8);
-    private Offset<int> simIntF = new Offset<int>(0x030C);
-    private Offset<int> simIntG = new Offset<int>(0x31F0);
-    private Offset<int> simIntH = new Offset<int>(0x0578);
+    private Offset<int> altitudeOffset = new Offset<int>(0x0574);
+    private Offset<int> groundSpeedOffset = new Offset<int>(0x02B4);
+    private Offset<int> indicatedAirspeedOffset = new Offset<int>(0x02BC);
+    private Offset<int> trueAirspeedOffset = new Offset<int>(0x02B8);
+    private Offset<int> verticalSpeedOffset = new Offset<int>(0x02C8);
+    private Offset<int> touchdownRateOffset = new Offset<int>(0x030C);
+    private Offset<int> pushbackOffset = new Offset<int>(0x31F0);
+    private Offset<int> pitchOffset = new Offset<int>(0x0578);
     // Nose, left and right gear position, 0 = up.
     private Offset<int> simIntI = new Offset<int>(0x0BEC);
     private Offset<int> simIntJ = new Offset<int>(0x0BF4);
     private Offset<int> simIntK = new Offset<int>(0x0BF0);
     // The eleven fuel tank levels (% * 128 * 65536): centre, left main, aux and tip, right main,
     // aux and tip, centre 2 and 3, external 1 and 2.
-    private Offset<int> simIntL = new Offset<int>(0x0B74);
-    private Offset<int> simIntM = new Offset<int>(0x0B7C);
-    private Offset<int> simIntN = new Offset<int>(0x0B84);
-    private Offset<int> simIntO = new Offset<int>(0x0B8C);
-    private Offset<int> simIntP = new Offset<int>(0x0B94);
-    private Offset<int> simIntQ = new Offset<int>(0x0B9C);
-    private Offset<int> simIntR = new Offset<int>(0x0BA4);
-    private Offset<int> simIntS = new Offset<int>(0x1244);
-    private Offset<int> simIntT = new Offset<int>(0x124C);
-    private Offset<int> simIntU = new Offset<int>(0x1254);
-    private Offset<int> simIntV = new Offset<int>(0x125C);
+    private Offset<int> centreTankLevelOffset = new Offset<int>(0x0B74);
+    private Offset<int> leftMainTankLevelOffset = new Offset<int>(0x0B7C);
+    private Offset<int> leftAuxTankLevelOffset = new Offset<int>(0x0B84);
+    private Offset<int> leftTipTankLevelOffset = new Offset<int>(0x0B8C);
+    private Offset<int> rightMainTankLevelOffset = new Offset<int>(0x0B94);
+    private Offset<int> rightAuxTankLevelOffset = new Offset<int>(0x0B9C);
+    private Offset<int> rightTipTankLevelOffset = new Offset<int>(0x0BA4);
+    private Offset<int> centre2TankLevelOffset = new Offset<int>(0x1244);
+    private Offset<int> centre3TankLevelOffset = new Offset<int>(0x124C);
+    private Offset<int> external1TankLevelOffset = new Offset<int>(0x1254);
+    private Offset<int> external2TankLevelOffset = new Offset<int>(0x125C);
     // Their capacities in gallons, in the same order.
-    private Offset<int> simIntW = new Offset<int>(0x0B78);
-    private Offset<int> simIntX = new Offset<int>(0x0B80);
-    private Offset<int> simIntY = new Offset<int>(0x0B88);
-    private Offset<int> simIntZ = new Offset<int>(0x0B90);
-    private Offset<int> simIntAA = new Offset<int>(0x0B98);
-    private Offset<int> simIntAB = new Offset<int>(0x0BA0);
-    private Offset<int> simIntAC = new Offset<int>(0x0BA8);
-    private Offset<int> simIntAD = new Offset<int>(0x1248);
-    private Offset<int> simIntAE = new Offset<int>(0x1250);
-    private Offset<int> simIntAF = new Offset<int>(0x1258);
-    private Offset<int> simIntAG = new Offset<int>(0x1260);
+    private Offset<int> centreTankCapacityOffset = new Offset<int>(0x0B78);
+    private Offset<int> leftMainTankCapacityOffset = new Offset<int>(0x0B80);
+    private Offset<int> leftAuxTankCapacityOffset = new Offset<int>(0x0B88);
+    private Offset<int> leftTipTankCapacityOffset = new Offset<int>(0x0B90);
+    private Offset<int> rightMainTankCapacityOffset = new Offset<int>(0x0B98);
+    private Offset<int> rightAuxTankCapacityOffset = new Offset<int>(0x0BA0);
+    private Offset<int> rightTipTankCapacityOffset = new Offset<int>(0x0BA8);
+    private Offset<int> centre2TankCapacityOffset = new Offset<int>(0x1248);
+    private Offset<int> centre3TankCapacityOffset = new Offset<int>(0x1250);
+    private Offset<int> external1TankCapacityOffset = new Offset<int>(0x1258);
+    private Offset<int> external2TankCapacityOffset = new Offset<int>(0x1260);
     // Ground altitude in metres, parking brake (32767 = set), engine 1 combustion, landing
     // lights, simulation rate * 256 and engine 2 combustion.
-    private Offset<short> simShortA = new Offset<short>(0x0B4C);
-    private Offset<short> simShortD = new Offset<short>(0x0BC8);
+    private Offset<short> groundAltitudeOffset = new Offset<short>(0x0B4C);
+    private Offset<short> parkingBrakeOffset = new Offset<short>(0x0BC8);
     private Offset<short> simShortE = new Offset<short>(0x0894);
     private Offset<short> simShortF = new Offset<short>(0x028C);
-    private Offset<short> simShortG = new Offset<short>(0x0C1A);
+    private Offset<short> simulationRateOffset = new Offset<short>(0x0C1A);
     private Offset<short> simShortH = new Offset<short>(0x092C);
     // Navigation lights, beacon lights, and the Zulu hour and minute.
-    private Offset<byte> simByteA = new Offset<byte>(0x0280);
-    private Offset<byte> simByteB = new Offset<byte>(0x0281);
-    private Offset<byte> simByteC = new Offset<byte>(0x023B);
-    private Offset<byte> simByteD = new Offset<byte>(0x023C);
+    private Offset<byte> navLightsOffset = new Offset<byte>(0x0280);
+    private Offset<byte> beaconOffset = new Offset<byte>(0x0281);
+    private Offset<byte> zuluHourOffset = new Offset<byte>(0x023B);
+    private Offset<byte> zuluMinuteOffset = new Offset<byte>(0x023C);
     // Latitude and longitude, 64-bit fixed point, and the aircraft title.
-    private Offset<long> simLongA = new Offset<long>(0x0560);
-    private Offset<long> simLongB = new Offset<long>(0x0568);
-    private Offset<string> simStringA = new Offset<string>(0x3D00, 256);
+    private Offset<long> latitudeOffset = new Offset<long>(0x0560);
+    private Offset<long> longitudeOffset = new Offset<long>(0x0568);
+    private Offset<string> aircraftTitleOffset = new Offset<string>(0x3D00, 256);
     // On-ground flag, pause indicator, pause control, and the flight save name and command.
-    private Offset<short> pauseStateOffset = new Offset<short>(0x0366);
-    private Offset<short> saveFlagOffset = new Offset<short>(0x0264);
-    private Offset<short> loadFlagOffset = new Offset<short>(0x0262);
+    private Offset<short> onGroundOffset = new Offset<short>(0x0366);
+    private Offset<short> pauseOffset = new Offset<short>(0x0264);
+    private Offset<short> pauseControlOffset = new Offset<short>(0x0262);
     private Offset<string> fileNameOffset = new Offset<string>(0x3F04, 252);
     private Offset<short> commandOffset = new Offset<short>(0x3F00);
     #endregion Simulator Offsets
 
     #region State
     private XmlDocument xmlDocument = new XmlDocument();
-    private string sessionToken = string.Empty;
+    private string requestKind = string.Empty;
     private string baseUrl;
     private string dialogTitle = StringLookup.Get(1817377044);
     private string appVersion = Application.ProductVersion;
@@ -357,30 +357,33 @@ public sealed partial class MainForm : Form
     private bool autoSaveEnabled;
     private int fuelDisplayMode;
     private int autoSaveTicks;
-    private Timer pollTimer;
-    private Timer connectRetryTimer;
+    private Timer positionTimer;
+    private Timer flightClockTimer;
     private List<GeoPoint> liveFlights = new List<GeoPoint>();
 
-    private bool warningFlag, isConnected, isFlightActive, inboundFlag, deadheadFlag, cargoFlag, charterFlag;
-    private bool diversionFlag, holdingFlag, routeValid, welcomeShown, syncEnabled, soundEnabled, timeoutFlag;
-    private bool strobeOn, beaconOn, navLightsOn, seatbeltSign, taxiLightsOn, landingLightsOn, squawkIdle;
-    private bool pushbackActive, cabinLightsOn, loginPending, flightActive, trackingEnabled, dataSent;
+    private bool answerReceived, isConnected, isFlightActive, flightStarted, flightEnded, tookOff, landed;
+    private bool cruiseAltitudeSet, holdingFlag, warningShown, welcomeShown, subscribed, airborne, chatOpen;
+    private bool strobeOn, beaconOn, navLightsOn, seatbeltSign, taxiLightsOn, landingLightsOn, paused;
+    private bool parkingBrakeSet, fuelDropLogged, loginPending, flightActive, trackingEnabled, dataSent;
     private bool dataReceived, flagSync, gearDown, lightsOn, spoilersArmed, autobrakeOn, transponderOn;
     private bool pitotHeat, engineRunning, parkingBrakeOn;
 
-    private int fuelWeight, zuluHour, elapsedSeconds2, paxCount, touchdownRate, flapsIndex, throttlePercent;
-    private int fuelTotal, cargoWeight, fuelWeight2, cargoWeight2, altitude, climbRate, cruiseLevel, fuelReserve;
-    private int retryCount, maxRetries, elapsedSeconds, trimPercent, flightId, passengerCount, pollLimit;
-    private int lastStatusCode, hoursCounter, pageIndex, waypointCount, tabIndex, flightTime, fuelBurnRate;
-    private int pollIntervalSeconds = 10;
-    private int requestTimeoutSeconds = 20;
+    private int groundAltitude, altitude, heightAboveGround, groundSpeed, indicatedAirspeed;
+    private int trueAirspeed, verticalSpeed, pitch, startingFuel, fuelUsed, phaseStep;
+    private int highestSimulationRate, reportInterval, reportTicks, infoTicks, clockSeconds;
+    private int clockMinutes, clockHours, cruiseReached, flightId, serverFlightSeconds, positionSeconds;
+    private int lastStatusCode, hoursCounter, positionInterval, waypointCount, chatRequest;
+    private int chatPollTicks, cursorLine;
+    private int positionIntervalMin = 10;
+    private int positionIntervalMax = 20;
 
-    private double latitude, longitude, altitudeFeet, verticalSpeed, groundSpeed, distance, balanceA;
-    private double balanceB, landingWeight, zeroFuelWeight, takeoffWeight, payloadWeight;
+    private double latitude, longitude, fuel, previousFuel, tankFuel, departureLongitude;
+    private double departureLatitude, arrivalLongitude, arrivalLatitude, routeDistance, takeoffWeight;
+    private double payloadWeight;
 
-    private string statusLine = string.Empty, statusMessage = string.Empty, phaseText = string.Empty;
-    private string lastResponse = string.Empty, noteOne = string.Empty, noteTwo = string.Empty;
-    private string noteThree = string.Empty, emptyStatus = string.Empty, routeCode = string.Empty;
+    private string statusLine = string.Empty, fuelUnitText = string.Empty, fuelText = string.Empty;
+    private string flightTimeText = string.Empty, chatCursor = string.Empty, highestSimulationRateText = string.Empty;
+    private string zuluTime = string.Empty, chatText = string.Empty, fuelUnitCode = string.Empty;
     private string noteEleven, noteTwelve, noteThirteen, noteFourteen, noteNineteen, endCount, cargoCount;
     private string baggageCount, crewName, captainName, dispatcherName, aircraftReg;
 
@@ -398,12 +401,12 @@ public sealed partial class MainForm : Form
     public MainForm()
     {
         InitializeComponent();
-        pollTimer = new Timer(componentContainer);
-        pollTimer.Interval = 1000;
-        pollTimer.Tick += new EventHandler(pollTimer_Tick);
-        connectRetryTimer = new Timer(componentContainer);
-        connectRetryTimer.Interval = 1000;
-        connectRetryTimer.Tick += new EventHandler(connectRetryTimer_Tick);
+        positionTimer = new Timer(componentContainer);
+        positionTimer.Interval = 1000;
+        positionTimer.Tick += new EventHandler(positionTimer_Tick);
+        flightClockTimer = new Timer(componentContainer);
+        flightClockTimer.Interval = 1000;
+        flightClockTimer.Tick += new EventHandler(flightClockTimer_Tick);
         liveCombo.SelectedIndex = 0;
         LoadSettings();
     }
@@ -458,23 +461,23 @@ public sealed partial class MainForm : Form
         form["arrival"] = cargoBox.Text;
         form["aircraft"] = aircraftBox.Text;
         form["phase"] = distanceBox.Text;
-        form["fuel"] = phaseText + statusMessage;
-        form["fuelused"] = fuelWeight2.ToString();
-        form["distance"] = Convert.ToInt32(zeroFuelWeight).ToString();
+        form["fuel"] = fuelText + fuelUnitText;
+        form["fuelused"] = fuelUsed.ToString();
+        form["distance"] = Convert.ToInt32(routeDistance).ToString();
         form["time"] = callsignBox.Text;
         form["log"] = mapSearchBox.Text;
         return form;
     }
 
     /// <summary>
-    /// Sends the request named by sessionToken and writes the answer to the file that the callers
-    /// load. warningFlag tells whether an answer came.
+    /// Sends the request named by requestKind and writes the answer to the file that the callers
+    /// load. answerReceived tells whether an answer came.
     /// </summary>
     private void GetInfoFunction()
     {
-        string answer = PostToServer(sessionToken, isFlightActive || deadheadFlag ? FlightFigures() : new NameValueCollection());
-        warningFlag = answer != null;
-        if (!warningFlag)
+        string answer = PostToServer(requestKind, isFlightActive || flightEnded ? FlightFigures() : new NameValueCollection());
+        answerReceived = answer != null;
+        if (!answerReceived)
         {
             MessageBox.Show("The airline's server at " + baseUrl + " can't be reached.", dialogTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
@@ -482,16 +485,16 @@ public sealed partial class MainForm : Form
         File.WriteAllText(StringLookup.GetString(1817359126), answer);
         // The in-flight answer carries the server's flight number and its count of the flight's
         // seconds, which the end of the flight logs.
-        if (sessionToken == StringLookup.GetString(1817357221))
+        if (requestKind == StringLookup.GetString(1817357221))
         {
             xmlDocument.LoadXml(answer);
             flightId = StringHelper.StringInTo_Integer(XMLHelper.Check_XML(xmlDocument.GetElementsByTagName(StringLookup.GetString(1817356837)), 0));
-            passengerCount = StringHelper.StringInTo_Integer(XMLHelper.Check_XML(xmlDocument.GetElementsByTagName(StringLookup.GetString(1817356762)), 0));
+            serverFlightSeconds = StringHelper.StringInTo_Integer(XMLHelper.Check_XML(xmlDocument.GetElementsByTagName(StringLookup.GetString(1817356762)), 0));
             welcomeShown = true;
         }
     }
 
-    private Image FetchingIMG(string url)
+    private Image FetchImage(string url)
     {
         return new DocumentLoader().Fetch(url);
     }
@@ -500,33 +503,33 @@ public sealed partial class MainForm : Form
     /// Subscribes the pilot, and the loaded flight, to the server's updates; once it answers, the
     /// flight's take-off and landing are sent to it as they happen.
     /// </summary>
-    private void FireServerSubcribe()
+    private void SubscribeToServer()
     {
         NameValueCollection form = new NameValueCollection();
         form["flight"] = flightSearchBox.Text;
-        syncEnabled = PostToServer("subscribe", form) != null;
+        subscribed = PostToServer("subscribe", form) != null;
     }
 
-    private void NetworkFunctions()
+    private void SendReport()
     {
         PostToServer("report", FlightFigures());
     }
 
     private void SendFlightUpdate()
     {
-        NetworkFunctions();
+        SendReport();
     }
 
     /// <summary>
-    /// Sends the position once pollTimer has counted pageIndex seconds since the last one.
+    /// Sends the position once positionTimer has counted positionInterval seconds since the last one.
     /// </summary>
     private void SendPositionUpdate()
     {
-        if (pollLimit < pageIndex)
+        if (positionSeconds < positionInterval)
         {
             return;
         }
-        pollLimit = 0;
+        positionSeconds = 0;
         PostToServer("position", Position());
     }
 
@@ -538,14 +541,14 @@ public sealed partial class MainForm : Form
         NameValueCollection form = new NameValueCollection();
         form["latitude"] = latitude.ToString(StringHelper.Culture_Setting);
         form["longitude"] = longitude.ToString(StringHelper.Culture_Setting);
-        form["altitude"] = zuluHour.ToString();
-        form["speed"] = paxCount.ToString();
+        form["altitude"] = altitude.ToString();
+        form["speed"] = groundSpeed.ToString();
         return form;
     }
 
-    private void pollTimer_Tick(object sender, EventArgs e)
+    private void positionTimer_Tick(object sender, EventArgs e)
     {
-        pollLimit++;
+        positionSeconds++;
     }
 
     private string QueryChat(int kind, string text)
@@ -602,7 +605,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     private void runPeriodicChecks()
     {
-        soundEnabled = pauseStateOffset.Value == 0;
+        airborne = onGroundOffset.Value == 0;
         progressTimer.Enabled = true;
     }
 
@@ -613,7 +616,7 @@ public sealed partial class MainForm : Form
             progressTimer.Enabled = false;
             return;
         }
-        SetProgress(Convert.ToInt32(GreatCircle(balanceA, distance, latitude, longitude)));
+        SetProgress(Convert.ToInt32(GreatCircle(departureLatitude, departureLongitude, latitude, longitude)));
     }
 
     private void SetProgress(int value)
@@ -629,15 +632,15 @@ public sealed partial class MainForm : Form
     /// <summary>
     /// The flight clock's seconds, counted while the simulator is not paused.
     /// </summary>
-    private void connectRetryTimer_Tick(object sender, EventArgs e)
+    private void flightClockTimer_Tick(object sender, EventArgs e)
     {
-        if (saveFlagOffset.Value == 0)
+        if (pauseOffset.Value == 0)
         {
-            retryCount++;
+            clockSeconds++;
         }
     }
 
-    private void handleConnectTimerElapsed(object sender, EventArgs e)
+    private void ConnectToSimulator(object sender, EventArgs e)
     {
         try
         {
@@ -658,20 +661,20 @@ public sealed partial class MainForm : Form
     {
         if (autoConnectCheck.Checked && !isConnected)
         {
-            handleConnectTimerElapsed(sender, e);
+            ConnectToSimulator(sender, e);
         }
     }
 
     private void flightNumberBox_TextChanged(object sender, EventArgs e)
     {
         int cruiseAltitude;
-        diversionFlag = int.TryParse(flightNumberBox.Text, out cruiseAltitude);
+        cruiseAltitudeSet = int.TryParse(flightNumberBox.Text, out cruiseAltitude);
     }
 
     private void saveButton_Click(object sender, EventArgs e)
     {
         refreshTimer.Enabled = false;
-        connectRetryTimer.Enabled = false;
+        flightClockTimer.Enabled = false;
         ResetFlightState(sender, e);
     }
 
@@ -692,7 +695,7 @@ public sealed partial class MainForm : Form
 
     private void clockTimer_Tick(object sender, EventArgs e)
     {
-        originBox.Text = noteThree;
+        originBox.Text = zuluTime;
     }
     #endregion Flight
 
@@ -807,8 +810,8 @@ public sealed partial class MainForm : Form
     /// </summary>
     private void WriteMapPage(List<GeoPoint> markers)
     {
-        string[] departure = { balanceA.ToString(StringHelper.Culture_Setting), distance.ToString(StringHelper.Culture_Setting), airlineBox.Text };
-        string[] arrival = { landingWeight.ToString(StringHelper.Culture_Setting), balanceB.ToString(StringHelper.Culture_Setting), cargoBox.Text };
+        string[] departure = { departureLatitude.ToString(StringHelper.Culture_Setting), departureLongitude.ToString(StringHelper.Culture_Setting), airlineBox.Text };
+        string[] arrival = { arrivalLatitude.ToString(StringHelper.Culture_Setting), arrivalLongitude.ToString(StringHelper.Culture_Setting), cargoBox.Text };
         if (airlineBox.Text == string.Empty)
         {
             departure[0] = "0";
@@ -857,7 +860,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     private void MarkRestored(bool restored)
     {
-        inboundFlag = restored;
+        flightStarted = restored;
     }
 
     private void SetAutoSaveTicks(int ticks)

@@ -13,15 +13,15 @@ public sealed partial class MainForm : Form
 		{
 			if (this.isConnected)
 			{
-				if (this.pauseStateOffset.Value != 1)
+				if (this.onGroundOffset.Value != 1)
 				{
-					if (this.elapsedSeconds2 >= 1000)
+					if (this.heightAboveGround >= 1000)
 					{
-						if (!this.charterFlag)
+						if (!this.landed)
 						{
 							FlightRecord record = new FlightRecord();
 							record.FlightId(this.flightId);
-							record.ServerFlightSeconds(this.passengerCount);
+							record.ServerFlightSeconds(this.serverFlightSeconds);
 							record.Arrival(this.cargoBox.Text);
 							record.ZuluTime(this.originBox.Text);
 							record.Departure(this.airlineBox.Text);
@@ -33,19 +33,19 @@ public sealed partial class MainForm : Form
 							record.FlightNumber(this.flightSearchBox.Text);
 							record.FlightTime(this.callsignBox.Text);
 							record.Aircraft(this.aircraftBox.Text);
-							record.ClockHours(this.elapsedSeconds);
-							record.ClockMinutes(this.maxRetries);
-							record.FuelUnitCode(this.routeCode);
-							record.StartingFuel(this.cargoWeight);
-							record.FuelUsed(this.fuelWeight2);
+							record.ClockHours(this.clockHours);
+							record.ClockMinutes(this.clockMinutes);
+							record.FuelUnitCode(this.fuelUnitCode);
+							record.StartingFuel(this.startingFuel);
+							record.FuelUsed(this.fuelUsed);
 							record.PlannedFuel(this.departureBox.Text);
-							record.HighestSimulationRate(this.altitude);
+							record.HighestSimulationRate(this.highestSimulationRate);
 							record.Date(this.dateBox.Text);
-							record.PhaseStep(this.cargoWeight2);
-							record.DepartureLongitude(this.distance);
-							record.DepartureLatitude(this.balanceA);
-							record.ArrivalLongitude(this.balanceB);
-							record.ArrivalLatitude(this.landingWeight);
+							record.PhaseStep(this.phaseStep);
+							record.DepartureLongitude(this.departureLongitude);
+							record.DepartureLatitude(this.departureLatitude);
+							record.ArrivalLongitude(this.arrivalLongitude);
+							record.ArrivalLatitude(this.arrivalLatitude);
 							record.CargoUnit(this.cargoUnitBox.Text);
 							record.Temp(this.tempBox.Text);
 							record.Notes(this.notesBox.Text);
@@ -80,18 +80,18 @@ public sealed partial class MainForm : Form
 			bool flag = false;
 			try
 			{
-				if (this.saveFlagOffset.Value == 1)
+				if (this.pauseOffset.Value == 1)
 				{
 					flag = true;
 				}
-				this.loadFlagOffset.Value = 1;
+				this.pauseControlOffset.Value = 1;
 				this.fileNameOffset.Value = text;
 				FSUIPC.FSUIPCConnection.Process();
 				this.commandOffset.Value = 257;
 				FSUIPC.FSUIPCConnection.Process();
 				if (!flag)
 				{
-					this.loadFlagOffset.Value = 0;
+					this.pauseControlOffset.Value = 0;
 					FSUIPC.FSUIPCConnection.Process();
 				}
 			}
@@ -112,25 +112,25 @@ public sealed partial class MainForm : Form
 				this.flightSearchBox.Text = record.FlightNumber();
 				this.callsignBox.Text = record.FlightTime();
 				this.aircraftBox.Text = record.Aircraft();
-				this.maxRetries = record.ClockMinutes();
-				this.elapsedSeconds = record.ClockHours();
-				this.routeCode = record.FuelUnitCode();
+				this.clockMinutes = record.ClockMinutes();
+				this.clockHours = record.ClockHours();
+				this.fuelUnitCode = record.FuelUnitCode();
 				this.flightNumberBox.Text = record.CruiseAltitude().ToString();
 				this.airlineBox.Text = record.Departure();
 				this.arrivalBox.Text = record.StartTime();
 				this.headingBox.Text = record.Heading();
 				this.cargoBox.Text = record.Arrival();
 				this.speedBox.Text = record.Speed();
-				this.cargoWeight = record.StartingFuel();
-				this.fuelWeight2 = record.FuelUsed();
+				this.startingFuel = record.StartingFuel();
+				this.fuelUsed = record.FuelUsed();
 				this.mapSearchBox.Text = record.AcarsLog();
 				this.originBox.Text = record.ZuluTime();
 				this.dateBox.Text = record.Date();
 				this.departureBox.Text = record.PlannedFuel();
 				this.flightId = record.FlightId();
-				this.passengerCount = record.ServerFlightSeconds();
-				this.altitude = record.HighestSimulationRate();
-				this.cargoWeight2 = record.PhaseStep();
+				this.serverFlightSeconds = record.ServerFlightSeconds();
+				this.highestSimulationRate = record.HighestSimulationRate();
+				this.phaseStep = record.PhaseStep();
 				this.noteNineteen = record.ExtraOne().ToString();
 				this.endCount = record.ExtraTwo().ToString();
 				this.cargoCount = record.ExtraThree().ToString();
@@ -139,10 +139,10 @@ public sealed partial class MainForm : Form
 				this.captainName = record.Captain();
 				this.dispatcherName = record.Dispatcher();
 				this.aircraftReg = record.Registration();
-				this.distance = record.DepartureLongitude();
-				this.balanceA = record.DepartureLatitude();
-				this.balanceB = record.ArrivalLongitude();
-				this.landingWeight = record.ArrivalLatitude();
+				this.departureLongitude = record.DepartureLongitude();
+				this.departureLatitude = record.DepartureLatitude();
+				this.arrivalLongitude = record.ArrivalLongitude();
+				this.arrivalLatitude = record.ArrivalLatitude();
 				int num = 0;
 				foreach (LogEntry entry in record.Entries)
 				{
@@ -258,9 +258,9 @@ public sealed partial class MainForm : Form
 		}
 		if (this.isConnected)
 		{
-			if (this.pauseStateOffset.Value != 1)
+			if (this.onGroundOffset.Value != 1)
 			{
-				if (this.elapsedSeconds2 >= 1000)
+				if (this.heightAboveGround >= 1000)
 				{
 					this.saveMenuItem.Enabled = true;
 					this.SetAutoSaveTicks(this.AutoSaveTicks() + 1);

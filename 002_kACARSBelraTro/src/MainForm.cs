@@ -15,19 +15,19 @@ public sealed partial class MainForm : Form
 
     /// <summary>
     /// Picks the request the server receives before loading the flight, depending on whether flight
-    /// search is on. GetInfoFunction reads sessionToken, so it must be set first.
+    /// search is on. GetInfoFunction reads requestKind, so it must be set first.
     /// </summary>
-    private void HandleFlightPlanRefresh(object sender, EventArgs e)
+    private void LoadBookedFlight(object sender, EventArgs e)
     {
         if (flightSearchEnabled)
         {
-            sessionToken = StringLookup.GetString(1817359225);
+            requestKind = StringLookup.GetString(1817359225);
         }
         else {
-            sessionToken = StringLookup.GetString(1817359209);
+            requestKind = StringLookup.GetString(1817359209);
         }
         GetInfoFunction();
-        if (warningFlag)
+        if (answerReceived)
         {
             xmlDocument.Load(StringLookup.GetString(1817359126));
             XmlNodeList status = xmlDocument.GetElementsByTagName(StringLookup.GetString(1817359112));
@@ -94,7 +94,7 @@ public sealed partial class MainForm : Form
                     }
                     departureBox.Text = Convert.ToString(fuelAmount);
                     distanceLabel.Text = StringLookup.GetString(1817358595);
-                    routeCode = StringLookup.GetString(1817358619);
+                    fuelUnitCode = StringLookup.GetString(1817358619);
                 }
                 else
                 {
@@ -107,32 +107,32 @@ public sealed partial class MainForm : Form
                     }
                     departureBox.Text = Convert.ToString(fuelAmount);
                     distanceLabel.Text = StringLookup.GetString(1817358607);
-                    routeCode = StringLookup.GetString(1817358649);
+                    fuelUnitCode = StringLookup.GetString(1817358649);
                 }
                 // All four coordinates must parse for the progress bar to get a maximum. If any
                 // one fails, all five values are zeroed together, so no half-set route is kept.
                 // smoothProgress.Maximum then keeps its earlier value.
                 try
                 {
-                    distance = Convert.ToDouble(firstCoord[0].InnerText);
-                    balanceA = Convert.ToDouble(secondCoord[0].InnerText);
-                    balanceB = Convert.ToDouble(thirdCoord[0].InnerText);
-                    landingWeight = Convert.ToDouble(fourthCoord[0].InnerText);
-                    // The argument order (balanceA, distance, landingWeight, balanceB) differs
+                    departureLongitude = Convert.ToDouble(firstCoord[0].InnerText);
+                    departureLatitude = Convert.ToDouble(secondCoord[0].InnerText);
+                    arrivalLongitude = Convert.ToDouble(thirdCoord[0].InnerText);
+                    arrivalLatitude = Convert.ToDouble(fourthCoord[0].InnerText);
+                    // The argument order (departureLatitude, departureLongitude, arrivalLatitude, arrivalLongitude) differs
                     // from the order the values were read in. Keep it as it stands when editing
                     // either side.
-                    zeroFuelWeight = GreatCircle(balanceA, distance, landingWeight, balanceB);
+                    routeDistance = GreatCircle(departureLatitude, departureLongitude, arrivalLatitude, arrivalLongitude);
                     // The bar maximum is the rounded result. Convert.ToInt32 rounds half to even,
                     // so 1234.5 becomes 1234.
-                    smoothProgress.Maximum = Convert.ToInt32(zeroFuelWeight);
+                    smoothProgress.Maximum = Convert.ToInt32(routeDistance);
                 }
                 catch
                 {
-                    distance = 0.0;
-                    balanceA = 0.0;
-                    balanceB = 0.0;
-                    landingWeight = 0.0;
-                    zeroFuelWeight = 0.0;
+                    departureLongitude = 0.0;
+                    departureLatitude = 0.0;
+                    arrivalLongitude = 0.0;
+                    arrivalLatitude = 0.0;
+                    routeDistance = 0.0;
                 }
                 // The four parsed entries are copied into the working counters, so the originals
                 // stay as loaded while the counters change during the flight.
@@ -164,7 +164,7 @@ public sealed partial class MainForm : Form
                 // The image name is taken from the route text just copied into imageNameBox. A
                 // route with characters that are not valid in a URL gives a bad image address.
                 string imageUrl = baseUrl + StringLookup.GetString(1817358625) + imageNameBox.Text + StringLookup.GetString(1817358553);
-                Image image = FetchingIMG(imageUrl);
+                Image image = FetchImage(imageUrl);
                 imagePictureBox.Image = image;
                 imagePictureBox.SizeMode = PictureBoxSizeMode.CenterImage;
                 exportBox.Text = StringLookup.GetString(1817358532);
@@ -178,7 +178,7 @@ public sealed partial class MainForm : Form
                 saveButton2.Enabled = true;
                 // The subscription is only renewed on a successful load. The two error statuses
                 // below only change the message.
-                FireServerSubcribe();
+                SubscribeToServer();
                 flightNumberBox.Enabled = true;
             }
             // The status checks are separate ifs, not else-ifs. Only one can match, because each
@@ -195,15 +195,15 @@ public sealed partial class MainForm : Form
             }
         }
     }
-    private void HandleBoardingCheck(object sender, EventArgs e)
+    private void FileReport(object sender, EventArgs e)
     {
-        // The boarding check only talks to the server once HandleResumeFlight has set
-        // deadheadFlag. Otherwise it only shows a message.
-        if (deadheadFlag)
+        // Filing only talks to the server once EndFlight has set
+        // flightEnded. Otherwise it only shows a message.
+        if (flightEnded)
         {
-            sessionToken = StringLookup.GetString(1817358525);
+            requestKind = StringLookup.GetString(1817358525);
             GetInfoFunction();
-            if (warningFlag)
+            if (answerReceived)
             {
                 xmlDocument.Load(StringLookup.GetString(1817359126));
                 XmlNodeList status = xmlDocument.GetElementsByTagName(StringLookup.GetString(1817358505));
@@ -245,29 +245,29 @@ public sealed partial class MainForm : Form
         {
             FSUIPCConnection.Process();
             // Both values are scaled by 3.28084, metres to feet, before the difference is taken.
-            // elapsedSeconds2 is therefore a difference in feet.
-            fuelWeight = Convert.ToInt32(simShortA.Value * 3.28084);
-            zuluHour = Convert.ToInt32(simIntA.Value * 3.28084);
-            elapsedSeconds2 = zuluHour - fuelWeight;
+            // heightAboveGround is therefore a difference in feet.
+            groundAltitude = Convert.ToInt32(groundAltitudeOffset.Value * 3.28084);
+            altitude = Convert.ToInt32(altitudeOffset.Value * 3.28084);
+            heightAboveGround = altitude - groundAltitude;
             // The raw value is divided by 65536 and converted from m/s to knots. The division is
             // integer, so the fraction is dropped before the knots factor is applied.
-            paxCount = Convert.ToInt32(simIntB.Value / 65536 * 1.9438444924406);
+            groundSpeed = Convert.ToInt32(groundSpeedOffset.Value / 65536 * 1.9438444924406);
             // Whole units of 1/128 are kept. Integer division truncates toward zero, so -200 / 128
             // gives -1.
-            touchdownRate = simIntC.Value / 128;
-            flapsIndex = simIntD.Value / 128;
-            throttlePercent = Convert.ToInt32(simIntE.Value * 0.768946875);
+            indicatedAirspeed = indicatedAirspeedOffset.Value / 128;
+            trueAirspeed = trueAirspeedOffset.Value / 128;
+            verticalSpeed = Convert.ToInt32(verticalSpeedOffset.Value * 0.768946875);
             // The sign is flipped after rounding, so the logged figure is positive when the raw
             // value is negative.
-            fuelTotal = Convert.ToInt32(simIntH.Value * 8.381903171539307e-08) * -1;
+            pitch = Convert.ToInt32(pitchOffset.Value * 8.381903171539307e-08) * -1;
             // Fixed-point position. Latitude is scaled to ±90 by the first constant. Longitude is
             // scaled to 360 over 2^64, so a full 64-bit turn is one circle.
-            latitude = simLongA.Value * 90d / 4.2957189152768e+16;
-            longitude = simLongB.Value * 360d / 1.8446744073709552e+19;
-            int firstValue = Convert.ToInt16(simByteC.Value);
-            int secondValue = Convert.ToInt16(simByteD.Value);
+            latitude = latitudeOffset.Value * 90d / 4.2957189152768e+16;
+            longitude = longitudeOffset.Value * 360d / 1.8446744073709552e+19;
+            int firstValue = Convert.ToInt16(zuluHourOffset.Value);
+            int secondValue = Convert.ToInt16(zuluMinuteOffset.Value);
             // Two bytes are joined with the same format and separator that the clock display uses.
-            noteThree = string.Format(StringLookup.GetString(1817358341), firstValue) + StringLookup.GetString(1817358386) + string.Format(StringLookup.GetString(1817358341), secondValue);
+            zuluTime = string.Format(StringLookup.GetString(1817358341), firstValue) + StringLookup.GetString(1817358386) + string.Format(StringLookup.GetString(1817358341), secondValue);
         }
         catch (FSUIPCException flightError)
         {
@@ -292,26 +292,26 @@ public sealed partial class MainForm : Form
 
         // Each call adds one tank: level and capacity, converted to pounds. The eleven pairs must
         // stay matched level-to-capacity, because swapping a pair changes the total. The result
-        // also overwrites groundSpeed through ConvertFuelToPounds.
-        altitudeFeet = ConvertFuelToPounds(simIntL.Value, simIntW.Value);
-        altitudeFeet += ConvertFuelToPounds(simIntS.Value, simIntAD.Value);
-        altitudeFeet += ConvertFuelToPounds(simIntT.Value, simIntAE.Value);
-        altitudeFeet += ConvertFuelToPounds(simIntM.Value, simIntX.Value);
-        altitudeFeet += ConvertFuelToPounds(simIntN.Value, simIntY.Value);
-        altitudeFeet += ConvertFuelToPounds(simIntO.Value, simIntZ.Value);
-        altitudeFeet += ConvertFuelToPounds(simIntP.Value, simIntAA.Value);
-        altitudeFeet += ConvertFuelToPounds(simIntQ.Value, simIntAB.Value);
-        altitudeFeet += ConvertFuelToPounds(simIntR.Value, simIntAC.Value);
-        altitudeFeet += ConvertFuelToPounds(simIntU.Value, simIntAF.Value);
-        altitudeFeet += ConvertFuelToPounds(simIntV.Value, simIntAG.Value);
-        // routeValid stops the warning from stacking up on every tick while the dialog is open.
+        // also overwrites tankFuel through ConvertFuelToPounds.
+        fuel = ConvertFuelToPounds(centreTankLevelOffset.Value, centreTankCapacityOffset.Value);
+        fuel += ConvertFuelToPounds(centre2TankLevelOffset.Value, centre2TankCapacityOffset.Value);
+        fuel += ConvertFuelToPounds(centre3TankLevelOffset.Value, centre3TankCapacityOffset.Value);
+        fuel += ConvertFuelToPounds(leftMainTankLevelOffset.Value, leftMainTankCapacityOffset.Value);
+        fuel += ConvertFuelToPounds(leftAuxTankLevelOffset.Value, leftAuxTankCapacityOffset.Value);
+        fuel += ConvertFuelToPounds(leftTipTankLevelOffset.Value, leftTipTankCapacityOffset.Value);
+        fuel += ConvertFuelToPounds(rightMainTankLevelOffset.Value, rightMainTankCapacityOffset.Value);
+        fuel += ConvertFuelToPounds(rightAuxTankLevelOffset.Value, rightAuxTankCapacityOffset.Value);
+        fuel += ConvertFuelToPounds(rightTipTankLevelOffset.Value, rightTipTankCapacityOffset.Value);
+        fuel += ConvertFuelToPounds(external1TankLevelOffset.Value, external1TankCapacityOffset.Value);
+        fuel += ConvertFuelToPounds(external2TankLevelOffset.Value, external2TankCapacityOffset.Value);
+        // warningShown stops the warning from stacking up on every tick while the dialog is open.
         // Dismissing it clears the flag, so the warning can come back while the condition holds.
-        if (IsTestMode() == false && isFlightActive == false && paxCount > 1 && routeValid == false)
+        if (IsTestMode() == false && isFlightActive == false && groundSpeed > 1 && warningShown == false)
         {
-            routeValid = true;
+            warningShown = true;
             if (MessageBox.Show(StringLookup.GetString(1817358284), StringLookup.GetString(1817358233), MessageBoxButtons.OK, MessageBoxIcon.Exclamation) == DialogResult.OK)
             {
-                routeValid = false;
+                warningShown = false;
             }
         }
         if (isFlightActive)
@@ -321,183 +321,182 @@ public sealed partial class MainForm : Form
             // For example, 6700 lb shows 1000, 6700 and 3039.
             if (fuelDisplayMode == 1)
             {
-                statusMessage = StringLookup.GetString(1817358258);
-                phaseText = Convert.ToInt32(altitudeFeet / 6.7).ToString();
-                searchResultBox.Text = Convert.ToInt32(cargoWeight / 6.7).ToString();
-                statusBox.Text = Convert.ToInt32((cargoWeight - altitudeFeet) / 6.7).ToString();
+                fuelUnitText = StringLookup.GetString(1817358258);
+                fuelText = Convert.ToInt32(fuel / 6.7).ToString();
+                searchResultBox.Text = Convert.ToInt32(startingFuel / 6.7).ToString();
+                statusBox.Text = Convert.ToInt32((startingFuel - fuel) / 6.7).ToString();
             }
             if (fuelDisplayMode == 2)
             {
-                statusMessage = StringLookup.GetString(1817358268);
-                phaseText = Convert.ToInt32(altitudeFeet).ToString();
-                searchResultBox.Text = cargoWeight.ToString();
-                statusBox.Text = Convert.ToInt32(cargoWeight - altitudeFeet).ToString();
+                fuelUnitText = StringLookup.GetString(1817358268);
+                fuelText = Convert.ToInt32(fuel).ToString();
+                searchResultBox.Text = startingFuel.ToString();
+                statusBox.Text = Convert.ToInt32(startingFuel - fuel).ToString();
             }
             if (fuelDisplayMode == 3)
             {
-                statusMessage = StringLookup.GetString(1817358246);
-                phaseText = Convert.ToInt32(altitudeFeet * 0.45359).ToString();
-                searchResultBox.Text = Convert.ToInt32(cargoWeight * 0.45359).ToString();
-                statusBox.Text = Convert.ToInt32((cargoWeight - altitudeFeet) * 0.45359).ToString();
+                fuelUnitText = StringLookup.GetString(1817358246);
+                fuelText = Convert.ToInt32(fuel * 0.45359).ToString();
+                searchResultBox.Text = Convert.ToInt32(startingFuel * 0.45359).ToString();
+                statusBox.Text = Convert.ToInt32((startingFuel - fuel) * 0.45359).ToString();
             }
-            // cargoWeight is captured once, on the first active tick, as the starting fuel.
-            // inboundFlag is set further down in the same tick, so later ticks measure fuel used
+            // startingFuel is captured once, on the first active tick, as the starting fuel.
+            // flightStarted is set further down in the same tick, so later ticks measure fuel used
             // against that figure.
-            if (inboundFlag == false && IsTestMode() == false)
+            if (flightStarted == false && IsTestMode() == false)
             {
-                cargoWeight = Convert.ToInt32(altitudeFeet);
+                startingFuel = Convert.ToInt32(fuel);
             }
-            if (pauseStateOffset.Value == 0 && elapsedSeconds2 > 500)
+            if (onGroundOffset.Value == 0 && heightAboveGround > 500)
             {
-                cargoFlag = true;
-                // Compares the last tick's fuel (verticalSpeed holds the previous altitudeFeet)
-                // with this tick's. A drop of more than 500 logs the message once, guarded by
-                // cabinLightsOn.
-                if (verticalSpeed - 500d > altitudeFeet && cabinLightsOn == false)
+                tookOff = true;
+                // Compares the last tick's fuel (previousFuel) with this tick's. A drop of more than
+                // 500 logs the message once, guarded by fuelDropLogged.
+                if (previousFuel - 500d > fuel && fuelDropLogged == false)
                 {
-                    AddACARS(StringLookup.GetString(1817358160) + elapsedSeconds2 + StringLookup.GetString(1817358151));
-                    cabinLightsOn = true;
+                    AddACARS(StringLookup.GetString(1817358160) + heightAboveGround + StringLookup.GetString(1817358151));
+                    fuelDropLogged = true;
                 }
             }
-            // Runs once when cargoFlag is set, the pause offset reads 1 and charterFlag is clear.
-            // charterFlag then blocks repeats until line 305 clears it.
-            if (cargoFlag && pauseStateOffset.Value == 1 && charterFlag == false)
+            // Runs once when tookOff is set, the on-ground offset reads 1 and landed is clear.
+            // landed then blocks repeats until the check below clears it.
+            if (tookOff && onGroundOffset.Value == 1 && landed == false)
             {
-                charterFlag = true;
-                unitsBox.Text = Convert.ToInt32(simIntF.Value * 0.768946875).ToString();
-                AddACARS(StringLookup.GetString(1817358193) + unitsBox.Text + StringLookup.GetString(1817358178) + phaseText + statusMessage + StringLookup.GetString(1817358099) + fuelTotal + StringLookup.GetString(1817358112));
-                if (syncEnabled)
+                landed = true;
+                unitsBox.Text = Convert.ToInt32(touchdownRateOffset.Value * 0.768946875).ToString();
+                AddACARS(StringLookup.GetString(1817358193) + unitsBox.Text + StringLookup.GetString(1817358178) + fuelText + fuelUnitText + StringLookup.GetString(1817358099) + pitch + StringLookup.GetString(1817358112));
+                if (subscribed)
                 {
                     SendFlightUpdate();
                 }
             }
-            if (charterFlag && elapsedSeconds2 > 500 && soundEnabled)
+            if (landed && heightAboveGround > 500 && airborne)
             {
-                charterFlag = false;
+                landed = false;
             }
             string fuelUnit = StringLookup.GetString(1817358123);
-            if (routeCode == StringLookup.GetString(1817358619))
+            if (fuelUnitCode == StringLookup.GetString(1817358619))
             {
-                fuelUnit = statusMessage + StringLookup.GetString(1817358045);
+                fuelUnit = fuelUnitText + StringLookup.GetString(1817358045);
             }
             // Fuel used so far: the starting figure minus the current figure, in pounds.
-            fuelWeight2 = cargoWeight - Convert.ToInt32(altitudeFeet);
-            // cargoWeight2 is a step counter. Each check needs the step before it, so each phase
+            fuelUsed = startingFuel - Convert.ToInt32(fuel);
+            // phaseStep is a step counter. Each check needs the step before it, so each phase
             // message is logged once per flight. The order of the checks matters: 6→7→8 and 8→9→10
             // test the same status text, so both steps fire in a single tick.
-            if (distanceBox.Text == StringLookup.GetString(1817358029) && cargoWeight2 == 0)
+            if (distanceBox.Text == StringLookup.GetString(1817358029) && phaseStep == 0)
             {
                 AddACARS(distanceBox.Text);
-                cargoWeight2 = 1;
+                phaseStep = 1;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817358076) && cargoWeight2 == 1 && holdingFlag == false)
+            if (distanceBox.Text == StringLookup.GetString(1817358076) && phaseStep == 1 && holdingFlag == false)
             {
                 AddACARS(distanceBox.Text + StringLookup.GetString(1817358063));
                 holdingFlag = true;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357956) && cargoWeight2 == 1)
+            if (distanceBox.Text == StringLookup.GetString(1817357956) && phaseStep == 1)
             {
                 AddACARS(distanceBox.Text);
-                cargoWeight2 = 3;
+                phaseStep = 3;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817358012) && cargoWeight2 == 3)
+            if (distanceBox.Text == StringLookup.GetString(1817358012) && phaseStep == 3)
             {
                 AddACARS(distanceBox.Text + StringLookup.GetString(1817357997) + departureBox.Text + fuelUnit + StringLookup.GetString(1817357914));
-                cargoWeight2 = 4;
+                phaseStep = 4;
             }
-            if (cargoWeight2 == 4 && pauseStateOffset.Value == 0)
+            if (phaseStep == 4 && onGroundOffset.Value == 0)
             {
-                AddACARS(StringLookup.GetString(1817357898) + touchdownRate + StringLookup.GetString(1817357949) + fuelTotal + StringLookup.GetString(1817357849) + phaseText + statusMessage + StringLookup.GetString(1817357832));
-                cargoWeight2 = 5;
-                if (syncEnabled)
+                AddACARS(StringLookup.GetString(1817357898) + indicatedAirspeed + StringLookup.GetString(1817357949) + pitch + StringLookup.GetString(1817357849) + fuelText + fuelUnitText + StringLookup.GetString(1817357832));
+                phaseStep = 5;
+                if (subscribed)
                 {
                     SendFlightUpdate();
                 }
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357856) && cargoWeight2 == 5)
+            if (distanceBox.Text == StringLookup.GetString(1817357856) && phaseStep == 5)
             {
                 AddACARS(distanceBox.Text + StringLookup.GetString(1817357871));
-                cargoWeight2 = 6;
+                phaseStep = 6;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357789) && cargoWeight2 == 6)
+            if (distanceBox.Text == StringLookup.GetString(1817357789) && phaseStep == 6)
             {
                 AddACARS(StringLookup.GetString(1817357770));
-                cargoWeight2 = 7;
+                phaseStep = 7;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357789) && cargoWeight2 == 7)
+            if (distanceBox.Text == StringLookup.GetString(1817357789) && phaseStep == 7)
             {
                 AddACARS(distanceBox.Text + StringLookup.GetString(1817357820));
-                cargoWeight2 = 8;
+                phaseStep = 8;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357803) && cargoWeight2 == 8)
+            if (distanceBox.Text == StringLookup.GetString(1817357803) && phaseStep == 8)
             {
                 AddACARS(StringLookup.GetString(1817357724));
-                cargoWeight2 = 9;
+                phaseStep = 9;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357803) && cargoWeight2 == 9)
+            if (distanceBox.Text == StringLookup.GetString(1817357803) && phaseStep == 9)
             {
                 AddACARS(distanceBox.Text + StringLookup.GetString(1817357710));
-                cargoWeight2 = 10;
+                phaseStep = 10;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357732) && cargoWeight2 == 10)
+            if (distanceBox.Text == StringLookup.GetString(1817357732) && phaseStep == 10)
             {
                 AddACARS(StringLookup.GetString(1817357654));
-                cargoWeight2 = 11;
+                phaseStep = 11;
             }
             // This step is taken from any earlier step, so reaching it skips whatever phases were
             // missed.
-            if (distanceBox.Text == StringLookup.GetString(1817357644) && cargoWeight2 < 12)
+            if (distanceBox.Text == StringLookup.GetString(1817357644) && phaseStep < 12)
             {
                 AddACARS(distanceBox.Text);
-                cargoWeight2 = 12;
+                phaseStep = 12;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357666) && cargoWeight2 == 12)
+            if (distanceBox.Text == StringLookup.GetString(1817357666) && phaseStep == 12)
             {
                 AddACARS(distanceBox.Text + StringLookup.GetString(1817357584) + cargoBox.Text + StringLookup.GetString(1817357570));
                 // Goes back to step 9, not forward. From there the steps up to 12 can repeat if
                 // their status texts come round again.
-                cargoWeight2 = 9;
+                phaseStep = 9;
             }
             // Each on/off pair below logs only on a change of state. The bool remembers the last
             // reported state, so a steady switch logs nothing.
-            if (saveFlagOffset.Value == 1 && squawkIdle == false)
+            if (pauseOffset.Value == 1 && paused == false)
             {
                 AddACARS(StringLookup.GetString(1817357611));
-                squawkIdle = true;
+                paused = true;
             }
-            if (saveFlagOffset.Value == 0 && squawkIdle)
+            if (pauseOffset.Value == 0 && paused)
             {
                 AddACARS(StringLookup.GetString(1817357506));
-                squawkIdle = false;
+                paused = false;
             }
-            if (simShortD.Value > 1000 && pushbackActive == false)
+            if (parkingBrakeOffset.Value > 1000 && parkingBrakeSet == false)
             {
                 AddACARS(StringLookup.GetString(1817357564));
-                pushbackActive = true;
+                parkingBrakeSet = true;
             }
-            if (simShortD.Value < 1000 && pushbackActive)
+            if (parkingBrakeOffset.Value < 1000 && parkingBrakeSet)
             {
                 AddACARS(StringLookup.GetString(1817357464));
-                pushbackActive = false;
+                parkingBrakeSet = false;
             }
-            if (simByteA.Value == 1 && navLightsOn == false)
+            if (navLightsOffset.Value == 1 && navLightsOn == false)
             {
-                AddACARS(StringLookup.GetString(1817357493) + paxCount + StringLookup.GetString(1817357479) + elapsedSeconds2 + StringLookup.GetString(1817358151));
+                AddACARS(StringLookup.GetString(1817357493) + groundSpeed + StringLookup.GetString(1817357479) + heightAboveGround + StringLookup.GetString(1817358151));
                 navLightsOn = true;
             }
-            if (simByteA.Value == 0 && navLightsOn)
+            if (navLightsOffset.Value == 0 && navLightsOn)
             {
-                AddACARS(StringLookup.GetString(1817357395) + elapsedSeconds2 + StringLookup.GetString(1817358151));
+                AddACARS(StringLookup.GetString(1817357395) + heightAboveGround + StringLookup.GetString(1817358151));
                 navLightsOn = false;
             }
-            if (simByteB.Value == 1 && beaconOn == false)
+            if (beaconOffset.Value == 1 && beaconOn == false)
             {
-                AddACARS(StringLookup.GetString(1817357425) + paxCount + StringLookup.GetString(1817357479) + elapsedSeconds2 + StringLookup.GetString(1817358151));
+                AddACARS(StringLookup.GetString(1817357425) + groundSpeed + StringLookup.GetString(1817357479) + heightAboveGround + StringLookup.GetString(1817358151));
                 beaconOn = true;
             }
-            if (simByteB.Value == 0 && beaconOn)
+            if (beaconOffset.Value == 0 && beaconOn)
             {
-                AddACARS(StringLookup.GetString(1817357439) + paxCount + StringLookup.GetString(1817357479) + elapsedSeconds2 + StringLookup.GetString(1817358151));
+                AddACARS(StringLookup.GetString(1817357439) + groundSpeed + StringLookup.GetString(1817357479) + heightAboveGround + StringLookup.GetString(1817358151));
                 beaconOn = false;
             }
             if (simShortE.Value == 1 && strobeOn == false)
@@ -512,12 +511,12 @@ public sealed partial class MainForm : Form
             }
             if (simShortF.Value == 1 && taxiLightsOn == false)
             {
-                AddACARS(StringLookup.GetString(1817357369) + elapsedSeconds2 + StringLookup.GetString(1817358151));
+                AddACARS(StringLookup.GetString(1817357369) + heightAboveGround + StringLookup.GetString(1817358151));
                 taxiLightsOn = true;
             }
             if (simShortF.Value == 0 && taxiLightsOn)
             {
-                AddACARS(StringLookup.GetString(1817357269) + elapsedSeconds2 + StringLookup.GetString(1817358151));
+                AddACARS(StringLookup.GetString(1817357269) + heightAboveGround + StringLookup.GetString(1817358151));
                 taxiLightsOn = false;
             }
             // The message here fires when the sum is zero, not when it is above zero. All three
@@ -525,12 +524,12 @@ public sealed partial class MainForm : Form
             int engineSum = simIntI.Value + simIntK.Value + simIntJ.Value;
             if (engineSum == 0 && landingLightsOn == false)
             {
-                AddACARS(StringLookup.GetString(1817357300) + elapsedSeconds2 + StringLookup.GetString(1817358151));
+                AddACARS(StringLookup.GetString(1817357300) + heightAboveGround + StringLookup.GetString(1817358151));
                 landingLightsOn = true;
             }
             if (engineSum > 0 && landingLightsOn)
             {
-                AddACARS(StringLookup.GetString(1817357286) + elapsedSeconds2 + StringLookup.GetString(1817358151));
+                AddACARS(StringLookup.GetString(1817357286) + heightAboveGround + StringLookup.GetString(1817358151));
                 landingLightsOn = false;
             }
             if (simShortH.Value == 1 && seatbeltSign == false)
@@ -543,36 +542,36 @@ public sealed partial class MainForm : Form
                 AddACARS(StringLookup.GetString(1817357198));
                 seatbeltSign = false;
             }
-            // Stores this tick's fuel for the drop test at line 289 on the next tick.
-            verticalSpeed = altitudeFeet;
+            // Stores this tick's fuel for the drop test above on the next tick.
+            previousFuel = fuel;
             // Only the highest value seen is kept. ResetFlightState sets it back to 0.
-            int currentValue = simShortG.Value / 256;
-            if (currentValue > altitude)
+            int currentValue = simulationRateOffset.Value / 256;
+            if (currentValue > highestSimulationRate)
             {
-                altitude = currentValue;
+                highestSimulationRate = currentValue;
             }
-            noteTwo = altitude.ToString();
+            highestSimulationRateText = highestSimulationRate.ToString();
             // On the first active tick, the status box is seeded and a report is sent. Setting
-            // inboundFlag afterwards stops the starting-fuel capture at line 282 from running
+            // flightStarted afterwards stops the starting-fuel capture above from running
             // again.
-            if (inboundFlag == false)
+            if (flightStarted == false)
             {
-                sessionToken = StringLookup.GetString(1817357221);
+                requestKind = StringLookup.GetString(1817357221);
                 distanceBox.Text = StringLookup.GetString(1817358029);
                 GetInfoFunction();
-                NetworkFunctions();
-                inboundFlag = true;
+                SendReport();
+                flightStarted = true;
             }
             // Position updates only run above 10000 and after the welcome was shown. Otherwise the
             // timer is switched off every tick.
-            if (elapsedSeconds2 > 10000 && welcomeShown)
+            if (heightAboveGround > 10000 && welcomeShown)
             {
-                pollTimer.Enabled = true;
+                positionTimer.Enabled = true;
                 SendPositionUpdate();
             }
             else
             {
-                pollTimer.Enabled = false;
+                positionTimer.Enabled = false;
             }
             runPeriodicChecks();
         }
@@ -592,7 +591,7 @@ public sealed partial class MainForm : Form
             importBox.ForeColor = Color.Red;
             return;
         }
-        if (diversionFlag == false)
+        if (cruiseAltitudeSet == false)
         {
             importBox.Text = StringLookup.GetString(1817357168);
             importBox.ForeColor = Color.Red;
@@ -624,13 +623,13 @@ public sealed partial class MainForm : Form
         }
         if (IsTestMode() == false)
         {
-            if (pauseStateOffset.Value == 0)
+            if (onGroundOffset.Value == 0)
             {
                 importBox.Text = StringLookup.GetString(1817357005);
                 importBox.ForeColor = Color.Red;
                 return;
             }
-            if (simShortD.Value < 1000)
+            if (parkingBrakeOffset.Value < 1000)
             {
                 importBox.Text = StringLookup.GetString(1817357034);
                 importBox.ForeColor = Color.Red;
@@ -645,22 +644,22 @@ public sealed partial class MainForm : Form
         openButton.Enabled = false;
         autoConnectCheck.Enabled = false;
         refreshTimer.Enabled = true;
-        connectRetryTimer.Enabled = true;
+        flightClockTimer.Enabled = true;
         Random random = new Random();
         // Random.Next(min, max) excludes max. With the reset values 10 and 20, the result is 10 to
         // 19.
-        pageIndex = random.Next(pollIntervalSeconds, requestTimeoutSeconds);
+        positionInterval = random.Next(positionIntervalMin, positionIntervalMax);
         importBox.Text = StringLookup.GetString(1817356958);
         importBox.ForeColor = Color.Black;
         if (IsTestMode() == false)
         {
             DateTime localDate = DateTime.Now;
             arrivalBox.Text = String.Format(StringLookup.GetString(1817356943), localDate);
-            AddACARS(simStringA.Value);
+            AddACARS(aircraftTitleOffset.Value);
             AddACARS(StringLookup.GetString(1817356991) + flightSearchBox.Text + StringLookup.GetString(1817356973) + airlineBox.Text + StringLookup.GetString(1817356872) + cargoBox.Text + StringLookup.GetString(1817356908));
-            NetworkFunctions();
+            SendReport();
             // The fuel-used counter starts from zero on every non-test start.
-            fuelWeight2 = 0;
+            fuelUsed = 0;
         }
         else
         {
@@ -675,59 +674,59 @@ public sealed partial class MainForm : Form
     /// <summary>
     /// Level is a fraction in units of 128 × 65536. For example, a level of 4194304 is 0.5; with a
     /// capacity of 100 the result is 100 × 0.5 × 6.7 = 335. The result is also stored in
-    /// groundSpeed.
+    /// tankFuel.
     /// </summary>
     public double ConvertFuelToPounds(int level, int capacity)
     {
         double capacityValue = capacity;
         double levelValue = level;
-        groundSpeed = capacityValue * (levelValue / 128d / 65536d) * 6.7;
-        return groundSpeed;
+        tankFuel = capacityValue * (levelValue / 128d / 65536d) * 6.7;
+        return tankFuel;
     }
-    private void HandleResumeFlight(object sender, EventArgs e)
+    private void EndFlight(object sender, EventArgs e)
     {
         saveButton.Enabled = true;
         // Finishing needs all three conditions at once. The checks after the early return only
         // pick the message for the first condition that is not met.
-        if (simShortD.Value > 1000 && pauseStateOffset.Value == 1 && charterFlag)
+        if (parkingBrakeOffset.Value > 1000 && onGroundOffset.Value == 1 && landed)
         {
             isFlightActive = false;
-            deadheadFlag = true;
+            flightEnded = true;
             deleteButton.Enabled = true;
             notesBox2.Text = StringLookup.GetString(1817356851);
             notesBox2.ForeColor = Color.Black;
             refreshTimer.Enabled = false;
-            connectRetryTimer.Enabled = false;
+            flightClockTimer.Enabled = false;
             clearButton.Enabled = false;
-            sessionToken = StringLookup.GetString(1817357221);
-            AddACARS(simStringA.Value);
+            requestKind = StringLookup.GetString(1817357221);
+            AddACARS(aircraftTitleOffset.Value);
             if (welcomeShown)
             {
                 AddACARS(StringLookup.GetString(1817356837) + flightId);
-                // passengerCount is divided by 60 in whole numbers, so 125 logs 2.
-                AddACARS(StringLookup.GetString(1817356762) + (passengerCount / 60));
+                // serverFlightSeconds is divided by 60 in whole numbers, so 125 logs 2.
+                AddACARS(StringLookup.GetString(1817356762) + (serverFlightSeconds / 60));
             }
-            AddACARS(StringLookup.GetString(1817356750) + noteTwo + StringLookup.GetString(1817356770));
+            AddACARS(StringLookup.GetString(1817356750) + highestSimulationRateText + StringLookup.GetString(1817356770));
             AddACARS(StringLookup.GetString(1817359314) + appVersion);
             // The report is sent before the info request, so the server gets the final log before
             // the reply is read.
-            NetworkFunctions();
+            SendReport();
             GetInfoFunction();
             return;
         }
-        if (pauseStateOffset.Value == 0)
+        if (onGroundOffset.Value == 0)
         {
             notesBox2.Text = StringLookup.GetString(1817356778);
             notesBox2.ForeColor = Color.Red;
             return;
         }
-        if (simShortD.Value < 1000)
+        if (parkingBrakeOffset.Value < 1000)
         {
             notesBox2.Text = StringLookup.GetString(1817356680);
             notesBox2.ForeColor = Color.Red;
             return;
         }
-        if (charterFlag == false)
+        if (landed == false)
         {
             notesBox2.Text = StringLookup.GetString(1817356704);
             notesBox2.ForeColor = Color.Red;
@@ -738,140 +737,140 @@ public sealed partial class MainForm : Form
     #region Status and Clock
     /// <summary>
     /// Clock-tick handler. It picks one status line per tick; where several ifs match, the last one
-    /// wins, and the saveFlag check overrides all of them. Counters below pace the network calls.
+    /// wins, and the pause check overrides all of them. Counters below pace the network calls.
     /// </summary>
     public void UpdateStatusAndClock(object sender, EventArgs e)
     {
-        if (cargoFlag == false && charterFlag == false)
+        if (tookOff == false && landed == false)
         {
             // stage starts at 0 on every call, so "stage < 1" is always true at this point.
             int stage = 0;
-            if (paxCount == 0 && simShortD.Value > 1000 && stage < 1)
+            if (groundSpeed == 0 && parkingBrakeOffset.Value > 1000 && stage < 1)
             {
                 statusLine = StringLookup.GetString(1817358029);
             }
-            if (simIntG.Value < 3)
+            if (pushbackOffset.Value < 3)
             {
                 statusLine = StringLookup.GetString(1817358076);
                 stage = 1;
             }
-            if (paxCount > 10 && paxCount < 50)
+            if (groundSpeed > 10 && groundSpeed < 50)
             {
                 statusLine = StringLookup.GetString(1817357956);
             }
-            if (paxCount > 50)
+            if (groundSpeed > 50)
             {
                 statusLine = StringLookup.GetString(1817358012);
             }
         }
-        if (cargoFlag && charterFlag == false && diversionFlag)
+        if (tookOff && landed == false && cruiseAltitudeSet)
         {
             // Throws FormatException if the box is not a number. This block only runs while
-            // diversionFlag is set.
+            // cruiseAltitudeSet is set.
             int cruiseLimit = Convert.ToInt32(flightNumberBox.Text) - 1000;
-            if (throttlePercent > 100)
+            if (verticalSpeed > 100)
             {
                 statusLine = StringLookup.GetString(1817357856);
             }
-            if (throttlePercent < -100 && zuluHour < cruiseLimit)
+            if (verticalSpeed < -100 && altitude < cruiseLimit)
             {
                 statusLine = StringLookup.GetString(1817357803);
             }
-            if (throttlePercent < 100 && throttlePercent > -100 && zuluHour < 18000)
+            if (verticalSpeed < 100 && verticalSpeed > -100 && altitude < 18000)
             {
                 statusLine = StringLookup.GetString(1817356634);
             }
-            if (throttlePercent < 100 && throttlePercent > -100 && zuluHour > cruiseLimit)
+            if (verticalSpeed < 100 && verticalSpeed > -100 && altitude > cruiseLimit)
             {
                 statusLine = StringLookup.GetString(1817357789);
-                trimPercent = 1;
+                cruiseReached = 1;
             }
-            if (throttlePercent < -100 && trimPercent == 1 && elapsedSeconds2 < 5000)
+            if (verticalSpeed < -100 && cruiseReached == 1 && heightAboveGround < 5000)
             {
                 statusLine = StringLookup.GetString(1817357732);
             }
         }
-        if (charterFlag)
+        if (landed)
         {
-            if (paxCount < 25)
+            if (groundSpeed < 25)
             {
                 statusLine = StringLookup.GetString(1817357644);
             }
-            if (simShortD.Value > 1000 && paxCount == 0)
+            if (parkingBrakeOffset.Value > 1000 && groundSpeed == 0)
             {
                 statusLine = StringLookup.GetString(1817357666);
             }
         }
-        if (saveFlagOffset.Value == 1)
+        if (pauseOffset.Value == 1)
         {
             statusLine = StringLookup.GetString(1817356621);
         }
         distanceBox.Text = statusLine;
-        cruiseLevel++;
-        // Ticks between reports: 59 while the pause offset reads 1, 119 below 5000 and 600 above
+        reportTicks++;
+        // Ticks between reports: 59 while the on-ground offset reads 1, 119 below 5000 and 600 above
         // it. At exactly 5000 the previous rate is kept.
-        if (pauseStateOffset.Value == 1)
+        if (onGroundOffset.Value == 1)
         {
-            climbRate = 59;
+            reportInterval = 59;
         }
-        if (pauseStateOffset.Value == 0 && elapsedSeconds2 < 5000)
+        if (onGroundOffset.Value == 0 && heightAboveGround < 5000)
         {
-            climbRate = 119;
+            reportInterval = 119;
         }
-        if (pauseStateOffset.Value == 0 && elapsedSeconds2 > 5000)
+        if (onGroundOffset.Value == 0 && heightAboveGround > 5000)
         {
-            climbRate = 600;
+            reportInterval = 600;
         }
-        if (cruiseLevel > climbRate && saveFlagOffset.Value == 0)
+        if (reportTicks > reportInterval && pauseOffset.Value == 0)
         {
-            NetworkFunctions();
-            cruiseLevel = 0;
+            SendReport();
+            reportTicks = 0;
         }
-        fuelReserve++;
+        infoTicks++;
         // The flight info is refreshed every 121 ticks while a flight is active.
-        if (fuelReserve > 120 && isFlightActive)
+        if (infoTicks > 120 && isFlightActive)
         {
-            sessionToken = StringLookup.GetString(1817357221);
+            requestKind = StringLookup.GetString(1817357221);
             GetInfoFunction();
-            fuelReserve = 0;
+            infoTicks = 0;
         }
-        if (isFlightActive && saveFlagOffset.Value == 0)
+        if (isFlightActive && pauseOffset.Value == 0)
         {
-            // Carries like a clock: 60 of retryCount add one to maxRetries, and 60 of maxRetries
-            // add one to elapsedSeconds. Only one carry happens per tick, so retryCount must grow
+            // Carries like a clock: 60 of clockSeconds add one to clockMinutes, and 60 of clockMinutes
+            // add one to clockHours. Only one carry happens per tick, so clockSeconds must grow
             // by less than 60 between ticks.
-            if (retryCount > 59)
+            if (clockSeconds > 59)
             {
-                maxRetries++;
-                retryCount -= 60;
-                if (maxRetries == 60)
+                clockMinutes++;
+                clockSeconds -= 60;
+                if (clockMinutes == 60)
                 {
-                    elapsedSeconds++;
-                    maxRetries = 0;
+                    clockHours++;
+                    clockMinutes = 0;
                 }
             }
-            lastResponse = string.Format(StringLookup.GetString(1817358341), elapsedSeconds) + StringLookup.GetString(1817358386) + string.Format(StringLookup.GetString(1817358341), maxRetries) + StringLookup.GetString(1817358386) + string.Format(StringLookup.GetString(1817358341), retryCount);
+            flightTimeText = string.Format(StringLookup.GetString(1817358341), clockHours) + StringLookup.GetString(1817358386) + string.Format(StringLookup.GetString(1817358341), clockMinutes) + StringLookup.GetString(1817358386) + string.Format(StringLookup.GetString(1817358341), clockSeconds);
         }
-        callsignBox.Text = lastResponse;
+        callsignBox.Text = flightTimeText;
     }
     #endregion Status and Clock
 
     #region Online Session
     /// <summary>
-    /// Opens the chat session only when the map tab is shown. The reply is kept in noteOne as the
+    /// Opens the chat session only when the map tab is shown. The reply is kept in chatCursor as the
     /// cursor that PollMessages sends back.
     /// </summary>
     private void StartOnlineSession(object sender, EventArgs e)
     {
         if (mapTabVisible)
         {
-            tabIndex = 4;
+            chatRequest = 4;
             resetFilterButton.Enabled = false;
             filterButton.Enabled = true;
-            timeoutFlag = true;
-            emptyStatus = StringLookup.GetString(1817356666) + pilotIdText.Text;
-            string response = RequestChat(tabIndex, emptyStatus);
-            noteOne = response;
+            chatOpen = true;
+            chatText = StringLookup.GetString(1817356666) + pilotIdText.Text;
+            string response = RequestChat(chatRequest, chatText);
+            chatCursor = response;
             syncTimer.Enabled = true;
         }
     }
@@ -879,8 +878,8 @@ public sealed partial class MainForm : Form
 
     #region Cancel Flight
     /// <summary>
-    /// Returns the form to its logged-in, no-flight state. pollIntervalSeconds and
-    /// requestTimeoutSeconds go back to 10 and 20, the range used at the next start.
+    /// Returns the form to its logged-in, no-flight state. positionIntervalMin and
+    /// positionIntervalMax go back to 10 and 20, the range used at the next start.
     /// </summary>
     public void ResetFlightState(object sender, EventArgs e)
     {
@@ -900,35 +899,35 @@ public sealed partial class MainForm : Form
         arrivalBox.Text = string.Empty;
         mapSearchBox.Text = string.Empty;
         flightNumberBox.Text = string.Empty;
-        lastResponse = string.Empty;
-        altitudeFeet = 0.0;
-        cargoWeight = 0;
-        groundSpeed = 0.0;
+        flightTimeText = string.Empty;
+        fuel = 0.0;
+        startingFuel = 0;
+        tankFuel = 0.0;
         isFlightActive = false;
-        inboundFlag = false;
-        deadheadFlag = false;
-        cargoFlag = false;
-        charterFlag = false;
-        retryCount = 0;
-        maxRetries = 0;
-        elapsedSeconds = 0;
-        cargoWeight2 = 0;
-        diversionFlag = false;
+        flightStarted = false;
+        flightEnded = false;
+        tookOff = false;
+        landed = false;
+        clockSeconds = 0;
+        clockMinutes = 0;
+        clockHours = 0;
+        phaseStep = 0;
+        cruiseAltitudeSet = false;
         holdingFlag = false;
-        noteTwo = string.Empty;
-        altitude = 0;
+        highestSimulationRateText = string.Empty;
+        highestSimulationRate = 0;
         strobeOn = false;
         beaconOn = false;
         navLightsOn = false;
         seatbeltSign = false;
-        passengerCount = 0;
-        pollLimit = 0;
+        serverFlightSeconds = 0;
+        positionSeconds = 0;
         lastStatusCode = 0;
         flightId = 0;
         hoursCounter = 0;
-        pollIntervalSeconds = 10;
-        requestTimeoutSeconds = 20;
-        pageIndex = 0;
+        positionIntervalMin = 10;
+        positionIntervalMax = 20;
+        positionInterval = 0;
         loginPending = false;
         flightActive = false;
         trackingEnabled = false;
@@ -966,11 +965,11 @@ public sealed partial class MainForm : Form
         engineRunning = false;
         parkingBrakeOn = false;
         ClearMapRoute();
-        distance = 0.0;
-        balanceA = 0.0;
-        balanceB = 0.0;
-        landingWeight = 0.0;
-        zeroFuelWeight = 0.0;
+        departureLongitude = 0.0;
+        departureLatitude = 0.0;
+        arrivalLongitude = 0.0;
+        arrivalLatitude = 0.0;
+        routeDistance = 0.0;
         takeoffWeight = 0.0;
         payloadWeight = 0.0;
         ShowToolStrip(false);
@@ -980,17 +979,17 @@ public sealed partial class MainForm : Form
 
     #region Chat
     /// <summary>
-    /// Queries only every third call or later while the session is open. flightTime is reset only
+    /// Queries only every third call or later while the session is open. chatPollTicks is reset only
     /// after a non-null reply, so a failed query is retried on the next tick.
     /// </summary>
     private void PollMessages(object sender, EventArgs e)
     {
-        flightTime++;
-        emptyStatus = StringLookup.GetString(1817356648) + noteOne + StringLookup.GetString(1817356562) + pilotIdText.Text;
-        tabIndex = 5;
-        if (flightTime > 2 && timeoutFlag)
+        chatPollTicks++;
+        chatText = StringLookup.GetString(1817356648) + chatCursor + StringLookup.GetString(1817356562) + pilotIdText.Text;
+        chatRequest = 5;
+        if (chatPollTicks > 2 && chatOpen)
         {
-            string response = QueryChat(tabIndex, emptyStatus);
+            string response = QueryChat(chatRequest, chatText);
             if (response != null)
             {
                 string[] separators = new string[] { StringLookup.GetString(1817356546) };
@@ -1004,26 +1003,26 @@ public sealed partial class MainForm : Form
                         // the marker on are not shown.
                         if (lines[index] == StringLookup.GetString(1817361872))
                         {
-                            fuelBurnRate = index + 1;
-                            noteOne = Convert.ToString(Convert.ToInt32(lines[fuelBurnRate]) + 1);
+                            cursorLine = index + 1;
+                            chatCursor = Convert.ToString(Convert.ToInt32(lines[cursorLine]) + 1);
                             break;
                         }
                         filterFromBox.AppendText(lines[index] + StringLookup.GetString(1817356554));
                     }
                 }
-                flightTime = 0;
+                chatPollTicks = 0;
             }
         }
     }
     private void SendChatMessage(object sender, EventArgs e)
     {
-        if (timeoutFlag)
+        if (chatOpen)
         {
             // Line breaks are removed, so a message is always sent as one line.
             string message = filterToBox.Text.Replace(StringLookup.GetString(1817356554), string.Empty);
-            emptyStatus = StringLookup.GetString(1817356595) + pilotIdText.Text + StringLookup.GetString(1817356578) + message;
-            tabIndex = 6;
-            QueryChat(tabIndex, emptyStatus);
+            chatText = StringLookup.GetString(1817356595) + pilotIdText.Text + StringLookup.GetString(1817356578) + message;
+            chatRequest = 6;
+            QueryChat(chatRequest, chatText);
             filterToBox.Text = string.Empty;
         }
     }
@@ -1048,9 +1047,9 @@ public sealed partial class MainForm : Form
     {
         passwordText.Text = passwordText.Text.Replace(StringLookup.GetString(1817356554), string.Empty);
         pilotIdText.Text = pilotIdText.Text.ToUpper();
-        sessionToken = StringLookup.GetString(1817356498);
+        requestKind = StringLookup.GetString(1817356498);
         GetInfoFunction();
-        if (warningFlag)
+        if (answerReceived)
         {
             xmlDocument.Load(StringLookup.GetString(1817359126));
             XmlNodeList status = xmlDocument.GetElementsByTagName(StringLookup.GetString(1817356511));
@@ -1062,7 +1061,7 @@ public sealed partial class MainForm : Form
                 pilotIdText.ReadOnly = true;
                 passwordText.ReadOnly = true;
                 string avatarUrl = baseUrl + StringLookup.GetString(1817356529) + pilotIdText.Text + StringLookup.GetString(1817360796);
-                Image avatar = FetchingIMG(avatarUrl);
+                Image avatar = FetchImage(avatarUrl);
                 iconPicture.Image = avatar;
                 iconPicture.SizeMode = PictureBoxSizeMode.StretchImage;
                 if (reportsVisible)
@@ -1075,7 +1074,7 @@ public sealed partial class MainForm : Form
                 passwordText.Enabled = false;
                 aircraftCombo.Enabled = true;
                 selectAircraftButton.Enabled = true;
-                FireServerSubcribe();
+                SubscribeToServer();
                 if (chatLoginEnabled && mapTabVisible)
                 {
                     StartOnlineSession(sender, e);
@@ -1105,12 +1104,12 @@ public sealed partial class MainForm : Form
             e.Cancel = true;
             return;
         }
-        if (timeoutFlag)
+        if (chatOpen)
         {
             string message = StringLookup.GetString(1817356448);
-            emptyStatus = StringLookup.GetString(1817356595) + pilotIdText.Text + StringLookup.GetString(1817356578) + message;
-            tabIndex = 6;
-            QueryChat(tabIndex, emptyStatus);
+            chatText = StringLookup.GetString(1817356595) + pilotIdText.Text + StringLookup.GetString(1817356578) + message;
+            chatRequest = 6;
+            QueryChat(chatRequest, chatText);
         }
     }
     private void HandleExitClick(object sender, EventArgs e)
@@ -1119,30 +1118,30 @@ public sealed partial class MainForm : Form
         {
             return;
         }
-        if (timeoutFlag)
+        if (chatOpen)
         {
             string message = StringLookup.GetString(1817356448);
-            emptyStatus = StringLookup.GetString(1817356595) + pilotIdText.Text + StringLookup.GetString(1817356578) + message;
-            tabIndex = 6;
-            QueryChat(tabIndex, emptyStatus);
+            chatText = StringLookup.GetString(1817356595) + pilotIdText.Text + StringLookup.GetString(1817356578) + message;
+            chatRequest = 6;
+            QueryChat(chatRequest, chatText);
         }
         FormClosing -= HandleFormClosing;
         Application.Exit();
     }
     private void StopOnlineSession(object sender, EventArgs e)
     {
-        if (timeoutFlag)
+        if (chatOpen)
         {
             string message = StringLookup.GetString(1817356448);
-            emptyStatus = StringLookup.GetString(1817356595) + pilotIdText.Text + StringLookup.GetString(1817356578) + message;
-            tabIndex = 6;
-            QueryChat(tabIndex, emptyStatus);
-            flightTime = 0;
+            chatText = StringLookup.GetString(1817356595) + pilotIdText.Text + StringLookup.GetString(1817356578) + message;
+            chatRequest = 6;
+            QueryChat(chatRequest, chatText);
+            chatPollTicks = 0;
             resetFilterButton.Enabled = true;
             filterButton.Enabled = false;
-            // Clearing timeoutFlag stops PollMessages and SendChatMessage until StartOnlineSession
+            // Clearing chatOpen stops PollMessages and SendChatMessage until StartOnlineSession
             // runs again.
-            timeoutFlag = false;
+            chatOpen = false;
         }
     }
     #endregion Closing

@@ -35,7 +35,7 @@ namespace kACARS.Tests
                 Assert.Equal(2, driver.Text("filterFromBox").Split(new[] { Driver.Token(1817356554) }, System.StringSplitOptions.RemoveEmptyEntries).Length);
 
                 driver.Click("filterButton");
-                Assert.False(driver.Get<bool>("timeoutFlag"));
+                Assert.False(driver.Get<bool>("chatOpen"));
                 string read = driver.Post("KAC002", "bravo", "5", "text", Driver.Token(1817356648) + "3" + Driver.Token(1817356562) + "KAC002");
                 Assert.StartsWith("KAC001: " + Driver.Token(1817356448), read);
             }

@@ -79,7 +79,7 @@ namespace kACARS.Tests
                 Tick(driver, sim, "0366", "0", "0574", "600", "02C8", "2601", "02B4", (80 * 65536).ToString(), "0BEC", "0", "0BF0", "0", "0BF4", "0");
                 Tick(driver, sim);
                 Tick(driver, sim, "0574", "10668", "02C8", "0", "02B4", (230 * 65536).ToString(), "0B74", "7549747", "0560", Latitude(27.5), "0568", Longitude(51.5));
-                driver.Set("pollLimit", 100);
+                driver.Set("positionSeconds", 100);
                 Tick(driver, sim);
                 Tick(driver, sim, "0574", "9000", "02C8", "-2601");
                 Tick(driver, sim, "0574", "900", "0BEC", "16383", "0BF0", "16383", "0BF4", "16383");
@@ -100,7 +100,7 @@ namespace kACARS.Tests
                 // Gear up and down, each logged once.
                 Assert.Single(log.Split('\n').Where(l => l.Contains(Driver.Token(1817357300))));
                 Assert.Single(log.Split('\n').Where(l => l.Contains(Driver.Token(1817357286))));
-                Assert.Equal(670, driver.Get<int>("fuelWeight2"));
+                Assert.Equal(670, driver.Get<int>("fuelUsed"));
                 Assert.True(driver.Get<bool>("welcomeShown"));
                 Assert.Contains("POST position KAC001 latitude=27.5", driver.ServerLog.ToString());
 

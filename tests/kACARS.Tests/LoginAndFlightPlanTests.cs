@@ -15,7 +15,7 @@ namespace kACARS.Tests
                 Assert.False(driver.Get<Button>("loginButton").Enabled);
                 Assert.True(driver.Get<Button>("exportButton").Enabled);
                 Assert.True(driver.Get<Timer>("clockTimer").Enabled);
-                Assert.True(driver.Get<bool>("syncEnabled"));
+                Assert.True(driver.Get<bool>("subscribed"));
                 Assert.Empty(driver.Messages);
             }
         }
@@ -49,7 +49,7 @@ namespace kACARS.Tests
                 // Kuwait to Dubai is about 462 nautical miles.
                 Assert.Equal(462, driver.Get<SmoothProgressBar.SmoothProgressBar>("smoothProgress").Maximum);
                 Assert.Equal("150", driver.Get<string>("noteEleven"));
-                Assert.True(driver.Get<bool>("diversionFlag"));
+                Assert.True(driver.Get<bool>("cruiseAltitudeSet"));
                 Assert.True(driver.Get<Button>("importButton").Enabled);
                 Assert.Contains("subscribe KAC001 flight=KAC101", driver.ServerLog.ToString());
             }

@@ -45,9 +45,9 @@ namespace kACARS.Tests
                 Assert.Contains("3F00=257", simulator);
                 log = driver.Text("mapSearchBox");
                 clock = driver.Text("callsignBox");
-                startFuel = driver.Get<int>("cargoWeight");
-                fuelUsed = driver.Get<int>("fuelWeight2");
-                phase = driver.Get<int>("cargoWeight2");
+                startFuel = driver.Get<int>("startingFuel");
+                fuelUsed = driver.Get<int>("fuelUsed");
+                phase = driver.Get<int>("phaseStep");
             }
             using (Driver restarted = new Driver())
             {
@@ -60,14 +60,14 @@ namespace kACARS.Tests
                 Assert.Equal("A320", restarted.Text("aircraftBox"));
                 Assert.Equal(log, restarted.Text("mapSearchBox"));
                 Assert.Equal(clock, restarted.Text("callsignBox"));
-                Assert.Equal(startFuel, restarted.Get<int>("cargoWeight"));
-                Assert.Equal(fuelUsed, restarted.Get<int>("fuelWeight2"));
-                Assert.Equal(phase, restarted.Get<int>("cargoWeight2"));
-                Assert.Equal(29.2266, restarted.Get<double>("balanceA"));
-                Assert.Equal(25.2528, restarted.Get<double>("landingWeight"));
+                Assert.Equal(startFuel, restarted.Get<int>("startingFuel"));
+                Assert.Equal(fuelUsed, restarted.Get<int>("fuelUsed"));
+                Assert.Equal(phase, restarted.Get<int>("phaseStep"));
+                Assert.Equal(29.2266, restarted.Get<double>("departureLatitude"));
+                Assert.Equal(25.2528, restarted.Get<double>("arrivalLatitude"));
                 Assert.Equal("150", restarted.Get<string>("noteNineteen"));
                 Assert.Equal("Alice Example", restarted.Get<string>("captainName"));
-                Assert.True(restarted.Get<bool>("inboundFlag"));
+                Assert.True(restarted.Get<bool>("flightStarted"));
                 Assert.True(restarted.Get<Button>("importButton").Enabled);
             }
             File.Delete(SavedFlight);

@@ -49,7 +49,7 @@ namespace kACARS.Tests
             using (Driver driver = new Driver(startServer: false))
             {
                 driver.Login("KAC001", "alpha");
-                Assert.False(driver.Get<bool>("warningFlag"));
+                Assert.False(driver.Get<bool>("answerReceived"));
                 Assert.Single(driver.Messages);
                 Assert.True(driver.Get<Button>("loginButton").Enabled);
             }

@@ -29,9 +29,9 @@ namespace kACARS.Tests
                 FlightTests.Write(driver, FlightTests.AtTheGate());
                 driver.Click("connectButton");
                 driver.Set("isFlightActive", true);
-                driver.Set("inboundFlag", true);
+                driver.Set("flightStarted", true);
                 driver.Handler("UpdateSimulatorData");
-                Assert.Equal(Driver.Token(unit), driver.Get<string>("statusMessage"));
+                Assert.Equal(Driver.Token(unit), driver.Get<string>("fuelUnitText"));
             }
             Driver.Setting("FuelDisplay", 1);
         }
