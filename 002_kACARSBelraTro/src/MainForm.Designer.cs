@@ -66,13 +66,13 @@ public sealed partial class MainForm : Form
 		this.headingLabel = new System.Windows.Forms.Label();
 		this.speedBox = new System.Windows.Forms.TextBox();
 		this.speedLabel = new System.Windows.Forms.Label();
-		this.flightNumberBox = new System.Windows.Forms.TextBox();
+		this.cruiseAltitudeBox = new System.Windows.Forms.TextBox();
 		this.fuelLabel = new System.Windows.Forms.Label();
 		this.timeLabel = new System.Windows.Forms.Label();
 		this.dateLabel = new System.Windows.Forms.Label();
 		this.originBox = new System.Windows.Forms.TextBox();
 		this.dateBox = new System.Windows.Forms.TextBox();
-		this.flightSearchBox = new System.Windows.Forms.TextBox();
+		this.flightNumberBox = new System.Windows.Forms.TextBox();
 		this.searchLabel = new System.Windows.Forms.Label();
 		this.routeBox = new System.Windows.Forms.TextBox();
 		this.searchResultBox = new System.Windows.Forms.TextBox();
@@ -81,7 +81,7 @@ public sealed partial class MainForm : Form
 		this.unitsLabel = new System.Windows.Forms.Label();
 		this.unitsBox = new System.Windows.Forms.TextBox();
 		this.distanceLabel = new System.Windows.Forms.Label();
-		this.distanceBox = new System.Windows.Forms.TextBox();
+		this.phaseBox = new System.Windows.Forms.TextBox();
 		this.departureBox = new System.Windows.Forms.TextBox();
 		this.arrivalBox = new System.Windows.Forms.TextBox();
 		this.fuelModeLabel = new System.Windows.Forms.Label();
@@ -97,18 +97,18 @@ public sealed partial class MainForm : Form
 		this.cargoUnitLabel = new System.Windows.Forms.Label();
 		this.cargoUnitBox = new System.Windows.Forms.TextBox();
 		this.actionsGroup = new System.Windows.Forms.GroupBox();
-		this.saveButton = new System.Windows.Forms.Button();
+		this.cancelButton = new System.Windows.Forms.Button();
 		this.openButton = new System.Windows.Forms.Button();
-		this.exportButton = new System.Windows.Forms.Button();
+		this.loadButton = new System.Windows.Forms.Button();
 		this.exportBox = new System.Windows.Forms.TextBox();
-		this.importButton = new System.Windows.Forms.Button();
+		this.startButton = new System.Windows.Forms.Button();
 		this.importBox = new System.Windows.Forms.TextBox();
-		this.clearButton = new System.Windows.Forms.Button();
-		this.deleteButton = new System.Windows.Forms.Button();
+		this.endButton = new System.Windows.Forms.Button();
+		this.fileButton = new System.Windows.Forms.Button();
 		this.notesBox2 = new System.Windows.Forms.TextBox();
 		this.notesBoxTwo = new System.Windows.Forms.TextBox();
 		this.mapGroup = new System.Windows.Forms.GroupBox();
-		this.mapSearchBox = new System.Windows.Forms.TextBox();
+		this.acarsLogBox = new System.Windows.Forms.TextBox();
 		this.mapPicture = new System.Windows.Forms.PictureBox();
 		this.versionLabel = new System.Windows.Forms.Label();
 		this.reportsTab = new System.Windows.Forms.TabPage();
@@ -804,13 +804,13 @@ public sealed partial class MainForm : Form
 		this.statusGroup.Controls.Add(this.headingLabel);
 		this.statusGroup.Controls.Add(this.speedBox);
 		this.statusGroup.Controls.Add(this.speedLabel);
-		this.statusGroup.Controls.Add(this.flightNumberBox);
+		this.statusGroup.Controls.Add(this.cruiseAltitudeBox);
 		this.statusGroup.Controls.Add(this.fuelLabel);
 		this.statusGroup.Controls.Add(this.timeLabel);
 		this.statusGroup.Controls.Add(this.dateLabel);
 		this.statusGroup.Controls.Add(this.originBox);
 		this.statusGroup.Controls.Add(this.dateBox);
-		this.statusGroup.Controls.Add(this.flightSearchBox);
+		this.statusGroup.Controls.Add(this.flightNumberBox);
 		this.statusGroup.Controls.Add(this.searchLabel);
 		this.statusGroup.Controls.Add(this.routeBox);
 		this.statusGroup.Controls.Add(this.searchResultBox);
@@ -819,7 +819,7 @@ public sealed partial class MainForm : Form
 		this.statusGroup.Controls.Add(this.unitsLabel);
 		this.statusGroup.Controls.Add(this.unitsBox);
 		this.statusGroup.Controls.Add(this.distanceLabel);
-		this.statusGroup.Controls.Add(this.distanceBox);
+		this.statusGroup.Controls.Add(this.phaseBox);
 		this.statusGroup.Controls.Add(this.departureBox);
 		this.statusGroup.Controls.Add(this.arrivalBox);
 		this.statusGroup.Controls.Add(this.fuelModeLabel);
@@ -917,17 +917,17 @@ public sealed partial class MainForm : Form
 		this.speedLabel.TabIndex = 73;
 		this.speedLabel.Text = StringLookup.Get(1817351958);
 		// 
-		// flightNumberBox
+		// cruiseAltitudeBox
 		// 
-		this.flightNumberBox.BackColor = System.Drawing.Color.Cyan;
-		this.flightNumberBox.Enabled = false;
-		this.flightNumberBox.Font = new System.Drawing.Font(StringLookup.Get(1817352185), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.flightNumberBox.Location = new System.Drawing.Point(112, 37);
-		this.flightNumberBox.Name = StringLookup.Get(1817351984);
-		this.flightNumberBox.Size = new System.Drawing.Size(68, 20);
-		this.flightNumberBox.TabIndex = 70;
-		this.flightNumberBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-		this.flightNumberBox.TextChanged += new System.EventHandler(this.flightNumberBox_TextChanged);
+		this.cruiseAltitudeBox.BackColor = System.Drawing.Color.Cyan;
+		this.cruiseAltitudeBox.Enabled = false;
+		this.cruiseAltitudeBox.Font = new System.Drawing.Font(StringLookup.Get(1817352185), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.cruiseAltitudeBox.Location = new System.Drawing.Point(112, 37);
+		this.cruiseAltitudeBox.Name = StringLookup.Get(1817351984);
+		this.cruiseAltitudeBox.Size = new System.Drawing.Size(68, 20);
+		this.cruiseAltitudeBox.TabIndex = 70;
+		this.cruiseAltitudeBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+		this.cruiseAltitudeBox.TextChanged += new System.EventHandler(this.cruiseAltitudeBox_TextChanged);
 		// 
 		// fuelLabel
 		// 
@@ -977,16 +977,16 @@ public sealed partial class MainForm : Form
 		this.dateBox.Size = new System.Drawing.Size(163, 34);
 		this.dateBox.TabIndex = 56;
 		// 
-		// flightSearchBox
+		// flightNumberBox
 		// 
-		this.flightSearchBox.BackColor = System.Drawing.SystemColors.Control;
-		this.flightSearchBox.Font = new System.Drawing.Font(StringLookup.Get(1817352185), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.flightSearchBox.Location = new System.Drawing.Point(17, 37);
-		this.flightSearchBox.Name = StringLookup.Get(1817351748);
-		this.flightSearchBox.ReadOnly = true;
-		this.flightSearchBox.Size = new System.Drawing.Size(68, 20);
-		this.flightSearchBox.TabIndex = 3;
-		this.flightSearchBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+		this.flightNumberBox.BackColor = System.Drawing.SystemColors.Control;
+		this.flightNumberBox.Font = new System.Drawing.Font(StringLookup.Get(1817352185), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.flightNumberBox.Location = new System.Drawing.Point(17, 37);
+		this.flightNumberBox.Name = StringLookup.Get(1817351748);
+		this.flightNumberBox.ReadOnly = true;
+		this.flightNumberBox.Size = new System.Drawing.Size(68, 20);
+		this.flightNumberBox.TabIndex = 3;
+		this.flightNumberBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 		// 
 		// searchLabel
 		// 
@@ -1071,16 +1071,16 @@ public sealed partial class MainForm : Form
 		this.distanceLabel.TabIndex = 16;
 		this.distanceLabel.Text = StringLookup.Get(1817351518);
 		// 
-		// distanceBox
+		// phaseBox
 		// 
-		this.distanceBox.BackColor = System.Drawing.SystemColors.Control;
-		this.distanceBox.Font = new System.Drawing.Font(StringLookup.Get(1817352185), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.distanceBox.Location = new System.Drawing.Point(112, 289);
-		this.distanceBox.Name = StringLookup.Get(1817351537);
-		this.distanceBox.ReadOnly = true;
-		this.distanceBox.Size = new System.Drawing.Size(68, 20);
-		this.distanceBox.TabIndex = 54;
-		this.distanceBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+		this.phaseBox.BackColor = System.Drawing.SystemColors.Control;
+		this.phaseBox.Font = new System.Drawing.Font(StringLookup.Get(1817352185), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.phaseBox.Location = new System.Drawing.Point(112, 289);
+		this.phaseBox.Name = StringLookup.Get(1817351537);
+		this.phaseBox.ReadOnly = true;
+		this.phaseBox.Size = new System.Drawing.Size(68, 20);
+		this.phaseBox.TabIndex = 54;
+		this.phaseBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 		// 
 		// departureBox
 		// 
@@ -1232,14 +1232,14 @@ public sealed partial class MainForm : Form
 		// actionsGroup
 		// 
 		this.actionsGroup.BackColor = System.Drawing.Color.Transparent;
-		this.actionsGroup.Controls.Add(this.saveButton);
+		this.actionsGroup.Controls.Add(this.cancelButton);
 		this.actionsGroup.Controls.Add(this.openButton);
-		this.actionsGroup.Controls.Add(this.exportButton);
+		this.actionsGroup.Controls.Add(this.loadButton);
 		this.actionsGroup.Controls.Add(this.exportBox);
-		this.actionsGroup.Controls.Add(this.importButton);
+		this.actionsGroup.Controls.Add(this.startButton);
 		this.actionsGroup.Controls.Add(this.importBox);
-		this.actionsGroup.Controls.Add(this.clearButton);
-		this.actionsGroup.Controls.Add(this.deleteButton);
+		this.actionsGroup.Controls.Add(this.endButton);
+		this.actionsGroup.Controls.Add(this.fileButton);
 		this.actionsGroup.Controls.Add(this.notesBox2);
 		this.actionsGroup.Controls.Add(this.notesBoxTwo);
 		this.actionsGroup.ForeColor = System.Drawing.SystemColors.ActiveCaption;
@@ -1250,20 +1250,20 @@ public sealed partial class MainForm : Form
 		this.actionsGroup.TabStop = false;
 		this.actionsGroup.Text = StringLookup.Get(1817351048);
 		// 
-		// saveButton
+		// cancelButton
 		// 
-		this.saveButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-		this.saveButton.Enabled = false;
-		this.saveButton.ForeColor = System.Drawing.SystemColors.ControlText;
-		this.saveButton.Location = new System.Drawing.Point(63, 356);
-		this.saveButton.Name = StringLookup.Get(1817351101);
-		this.saveButton.Size = new System.Drawing.Size(52, 46);
-		this.saveButton.TabIndex = 36;
-		this.saveButton.TabStop = false;
-		this.saveButton.Text = StringLookup.Get(1817350994);
-		this.tooltip.SetToolTip(this.saveButton, StringLookup.Get(1817350994));
-		this.saveButton.UseVisualStyleBackColor = true;
-		this.saveButton.Click += new System.EventHandler(this.saveButton_Click);
+		this.cancelButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+		this.cancelButton.Enabled = false;
+		this.cancelButton.ForeColor = System.Drawing.SystemColors.ControlText;
+		this.cancelButton.Location = new System.Drawing.Point(63, 356);
+		this.cancelButton.Name = StringLookup.Get(1817351101);
+		this.cancelButton.Size = new System.Drawing.Size(52, 46);
+		this.cancelButton.TabIndex = 36;
+		this.cancelButton.TabStop = false;
+		this.cancelButton.Text = StringLookup.Get(1817350994);
+		this.tooltip.SetToolTip(this.cancelButton, StringLookup.Get(1817350994));
+		this.cancelButton.UseVisualStyleBackColor = true;
+		this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
 		// 
 		// openButton
 		// 
@@ -1279,20 +1279,20 @@ public sealed partial class MainForm : Form
 		this.openButton.UseVisualStyleBackColor = true;
 		this.openButton.Click += new System.EventHandler(this.openButton_Click);
 		// 
-		// exportButton
+		// loadButton
 		// 
-		this.exportButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-		this.exportButton.Enabled = false;
-		this.exportButton.ForeColor = System.Drawing.SystemColors.ControlText;
-		this.exportButton.Location = new System.Drawing.Point(6, 27);
-		this.exportButton.Name = StringLookup.Get(1817350928);
-		this.exportButton.Size = new System.Drawing.Size(109, 44);
-		this.exportButton.TabIndex = 0;
-		this.exportButton.TabStop = false;
-		this.exportButton.Text = StringLookup.Get(1817350914);
-		this.tooltip.SetToolTip(this.exportButton, StringLookup.Get(1817350914));
-		this.exportButton.UseVisualStyleBackColor = true;
-		this.exportButton.Click += new System.EventHandler(this.LoadBookedFlight);
+		this.loadButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+		this.loadButton.Enabled = false;
+		this.loadButton.ForeColor = System.Drawing.SystemColors.ControlText;
+		this.loadButton.Location = new System.Drawing.Point(6, 27);
+		this.loadButton.Name = StringLookup.Get(1817350928);
+		this.loadButton.Size = new System.Drawing.Size(109, 44);
+		this.loadButton.TabIndex = 0;
+		this.loadButton.TabStop = false;
+		this.loadButton.Text = StringLookup.Get(1817350914);
+		this.tooltip.SetToolTip(this.loadButton, StringLookup.Get(1817350914));
+		this.loadButton.UseVisualStyleBackColor = true;
+		this.loadButton.Click += new System.EventHandler(this.LoadBookedFlight);
 		// 
 		// exportBox
 		// 
@@ -1304,20 +1304,20 @@ public sealed partial class MainForm : Form
 		this.exportBox.TabIndex = 24;
 		this.exportBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 		// 
-		// importButton
+		// startButton
 		// 
-		this.importButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-		this.importButton.Enabled = false;
-		this.importButton.ForeColor = System.Drawing.SystemColors.ControlText;
-		this.importButton.Location = new System.Drawing.Point(6, 160);
-		this.importButton.Name = StringLookup.Get(1817350865);
-		this.importButton.Size = new System.Drawing.Size(109, 46);
-		this.importButton.TabIndex = 1;
-		this.importButton.TabStop = false;
-		this.importButton.Text = StringLookup.Get(1817350855);
-		this.tooltip.SetToolTip(this.importButton, StringLookup.Get(1817350855));
-		this.importButton.UseVisualStyleBackColor = true;
-		this.importButton.Click += new System.EventHandler(this.ValidateAndStartFlight);
+		this.startButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+		this.startButton.Enabled = false;
+		this.startButton.ForeColor = System.Drawing.SystemColors.ControlText;
+		this.startButton.Location = new System.Drawing.Point(6, 160);
+		this.startButton.Name = StringLookup.Get(1817350865);
+		this.startButton.Size = new System.Drawing.Size(109, 46);
+		this.startButton.TabIndex = 1;
+		this.startButton.TabStop = false;
+		this.startButton.Text = StringLookup.Get(1817350855);
+		this.tooltip.SetToolTip(this.startButton, StringLookup.Get(1817350855));
+		this.startButton.UseVisualStyleBackColor = true;
+		this.startButton.Click += new System.EventHandler(this.ValidateAndStartFlight);
 		// 
 		// importBox
 		// 
@@ -1329,35 +1329,35 @@ public sealed partial class MainForm : Form
 		this.importBox.TabIndex = 29;
 		this.importBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 		// 
-		// clearButton
+		// endButton
 		// 
-		this.clearButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-		this.clearButton.Enabled = false;
-		this.clearButton.ForeColor = System.Drawing.SystemColors.ControlText;
-		this.clearButton.Location = new System.Drawing.Point(6, 258);
-		this.clearButton.Name = StringLookup.Get(1817350802);
-		this.clearButton.Size = new System.Drawing.Size(109, 46);
-		this.clearButton.TabIndex = 2;
-		this.clearButton.TabStop = false;
-		this.clearButton.Text = StringLookup.Get(1817350791);
-		this.tooltip.SetToolTip(this.clearButton, StringLookup.Get(1817350791));
-		this.clearButton.UseVisualStyleBackColor = true;
-		this.clearButton.Click += new System.EventHandler(this.EndFlight);
+		this.endButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+		this.endButton.Enabled = false;
+		this.endButton.ForeColor = System.Drawing.SystemColors.ControlText;
+		this.endButton.Location = new System.Drawing.Point(6, 258);
+		this.endButton.Name = StringLookup.Get(1817350802);
+		this.endButton.Size = new System.Drawing.Size(109, 46);
+		this.endButton.TabIndex = 2;
+		this.endButton.TabStop = false;
+		this.endButton.Text = StringLookup.Get(1817350791);
+		this.tooltip.SetToolTip(this.endButton, StringLookup.Get(1817350791));
+		this.endButton.UseVisualStyleBackColor = true;
+		this.endButton.Click += new System.EventHandler(this.EndFlight);
 		// 
-		// deleteButton
+		// fileButton
 		// 
-		this.deleteButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-		this.deleteButton.Enabled = false;
-		this.deleteButton.ForeColor = System.Drawing.SystemColors.ControlText;
-		this.deleteButton.Location = new System.Drawing.Point(6, 356);
-		this.deleteButton.Name = StringLookup.Get(1817350841);
-		this.deleteButton.Size = new System.Drawing.Size(52, 46);
-		this.deleteButton.TabIndex = 3;
-		this.deleteButton.TabStop = false;
-		this.deleteButton.Text = StringLookup.Get(1817350829);
-		this.tooltip.SetToolTip(this.deleteButton, StringLookup.Get(1817350829));
-		this.deleteButton.UseVisualStyleBackColor = true;
-		this.deleteButton.Click += new System.EventHandler(this.FileReport);
+		this.fileButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+		this.fileButton.Enabled = false;
+		this.fileButton.ForeColor = System.Drawing.SystemColors.ControlText;
+		this.fileButton.Location = new System.Drawing.Point(6, 356);
+		this.fileButton.Name = StringLookup.Get(1817350841);
+		this.fileButton.Size = new System.Drawing.Size(52, 46);
+		this.fileButton.TabIndex = 3;
+		this.fileButton.TabStop = false;
+		this.fileButton.Text = StringLookup.Get(1817350829);
+		this.tooltip.SetToolTip(this.fileButton, StringLookup.Get(1817350829));
+		this.fileButton.UseVisualStyleBackColor = true;
+		this.fileButton.Click += new System.EventHandler(this.FileReport);
 		// 
 		// notesBox2
 		// 
@@ -1383,7 +1383,7 @@ public sealed partial class MainForm : Form
 		// mapGroup
 		// 
 		this.mapGroup.BackColor = System.Drawing.Color.Transparent;
-		this.mapGroup.Controls.Add(this.mapSearchBox);
+		this.mapGroup.Controls.Add(this.acarsLogBox);
 		this.mapGroup.ForeColor = System.Drawing.SystemColors.ActiveCaption;
 		this.mapGroup.Location = new System.Drawing.Point(800, 30);
 		this.mapGroup.Name = "grpRTrack";
@@ -1392,16 +1392,16 @@ public sealed partial class MainForm : Form
 		this.mapGroup.TabStop = false;
 		this.mapGroup.Text = "Radio Tracker";
 		// 
-		// mapSearchBox
+		// acarsLogBox
 		// 
-		this.mapSearchBox.BackColor = System.Drawing.SystemColors.Control;
-		this.mapSearchBox.Location = new System.Drawing.Point(6, 24);
-		this.mapSearchBox.Multiline = true;
-		this.mapSearchBox.Name = "picPM";
-		this.mapSearchBox.ReadOnly = true;
-		this.mapSearchBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-		this.mapSearchBox.Size = new System.Drawing.Size(184, 426);
-		this.mapSearchBox.TabIndex = 59;
+		this.acarsLogBox.BackColor = System.Drawing.SystemColors.Control;
+		this.acarsLogBox.Location = new System.Drawing.Point(6, 24);
+		this.acarsLogBox.Multiline = true;
+		this.acarsLogBox.Name = "picPM";
+		this.acarsLogBox.ReadOnly = true;
+		this.acarsLogBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+		this.acarsLogBox.Size = new System.Drawing.Size(184, 426);
+		this.acarsLogBox.TabIndex = 59;
 		// 
 		// mapPicture
 		// 

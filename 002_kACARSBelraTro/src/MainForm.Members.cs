@@ -63,13 +63,13 @@ public sealed partial class MainForm : Form
     private System.Windows.Forms.Label headingLabel;
     private System.Windows.Forms.TextBox speedBox;
     private System.Windows.Forms.Label speedLabel;
-    private System.Windows.Forms.TextBox flightNumberBox;
+    private System.Windows.Forms.TextBox cruiseAltitudeBox;
     private System.Windows.Forms.Label fuelLabel;
     private System.Windows.Forms.Label timeLabel;
     private System.Windows.Forms.Label dateLabel;
     private System.Windows.Forms.TextBox originBox;
     private System.Windows.Forms.TextBox dateBox;
-    private System.Windows.Forms.TextBox flightSearchBox;
+    private System.Windows.Forms.TextBox flightNumberBox;
     private System.Windows.Forms.Label searchLabel;
     private System.Windows.Forms.TextBox routeBox;
     private System.Windows.Forms.TextBox searchResultBox;
@@ -78,7 +78,7 @@ public sealed partial class MainForm : Form
     private System.Windows.Forms.Label unitsLabel;
     private System.Windows.Forms.TextBox unitsBox;
     private System.Windows.Forms.Label distanceLabel;
-    private System.Windows.Forms.TextBox distanceBox;
+    private System.Windows.Forms.TextBox phaseBox;
     private System.Windows.Forms.TextBox departureBox;
     private System.Windows.Forms.TextBox arrivalBox;
     private System.Windows.Forms.Label fuelModeLabel;
@@ -94,18 +94,18 @@ public sealed partial class MainForm : Form
     private System.Windows.Forms.Label cargoUnitLabel;
     private System.Windows.Forms.TextBox cargoUnitBox;
     private System.Windows.Forms.GroupBox actionsGroup;
-    private System.Windows.Forms.Button saveButton;
+    private System.Windows.Forms.Button cancelButton;
     private System.Windows.Forms.Button openButton;
-    private System.Windows.Forms.Button exportButton;
+    private System.Windows.Forms.Button loadButton;
     private System.Windows.Forms.TextBox exportBox;
-    private System.Windows.Forms.Button importButton;
+    private System.Windows.Forms.Button startButton;
     private System.Windows.Forms.TextBox importBox;
-    private System.Windows.Forms.Button clearButton;
-    private System.Windows.Forms.Button deleteButton;
+    private System.Windows.Forms.Button endButton;
+    private System.Windows.Forms.Button fileButton;
     private System.Windows.Forms.TextBox notesBox2;
     private System.Windows.Forms.TextBox notesBoxTwo;
     private System.Windows.Forms.GroupBox mapGroup;
-    private System.Windows.Forms.TextBox mapSearchBox;
+    private System.Windows.Forms.TextBox acarsLogBox;
     private System.Windows.Forms.PictureBox mapPicture;
     private System.Windows.Forms.Label versionLabel;
     private System.Windows.Forms.TabPage reportsTab;
@@ -456,16 +456,16 @@ public sealed partial class MainForm : Form
     private NameValueCollection FlightFigures()
     {
         NameValueCollection form = Position();
-        form["flight"] = flightSearchBox.Text;
+        form["flight"] = flightNumberBox.Text;
         form["departure"] = airlineBox.Text;
         form["arrival"] = cargoBox.Text;
         form["aircraft"] = aircraftBox.Text;
-        form["phase"] = distanceBox.Text;
+        form["phase"] = phaseBox.Text;
         form["fuel"] = fuelText + fuelUnitText;
         form["fuelused"] = fuelUsed.ToString();
         form["distance"] = Convert.ToInt32(routeDistance).ToString();
         form["time"] = callsignBox.Text;
-        form["log"] = mapSearchBox.Text;
+        form["log"] = acarsLogBox.Text;
         return form;
     }
 
@@ -506,7 +506,7 @@ public sealed partial class MainForm : Form
     private void SubscribeToServer()
     {
         NameValueCollection form = new NameValueCollection();
-        form["flight"] = flightSearchBox.Text;
+        form["flight"] = flightNumberBox.Text;
         subscribed = PostToServer("subscribe", form) != null;
     }
 
@@ -590,7 +590,7 @@ public sealed partial class MainForm : Form
     private void AddACARS(string text)
     {
         string time = DateTime.UtcNow.ToString("HH:mm");
-        mapSearchBox.AppendText(time + " " + text + Environment.NewLine);
+        acarsLogBox.AppendText(time + " " + text + Environment.NewLine);
         if (waypointCount < entryNames.Length)
         {
             entryTimes[waypointCount] = time;
@@ -665,13 +665,13 @@ public sealed partial class MainForm : Form
         }
     }
 
-    private void flightNumberBox_TextChanged(object sender, EventArgs e)
+    private void cruiseAltitudeBox_TextChanged(object sender, EventArgs e)
     {
         int cruiseAltitude;
-        cruiseAltitudeSet = int.TryParse(flightNumberBox.Text, out cruiseAltitude);
+        cruiseAltitudeSet = int.TryParse(cruiseAltitudeBox.Text, out cruiseAltitude);
     }
 
-    private void saveButton_Click(object sender, EventArgs e)
+    private void cancelButton_Click(object sender, EventArgs e)
     {
         refreshTimer.Enabled = false;
         flightClockTimer.Enabled = false;
@@ -680,7 +680,7 @@ public sealed partial class MainForm : Form
 
     private void openButton_Click(object sender, EventArgs e)
     {
-        new DocumentViewer(flightSearchBox.Text).Show();
+        new DocumentViewer(flightNumberBox.Text).Show();
     }
 
     private void saveButton2_Click(object sender, EventArgs e)

@@ -28,9 +28,9 @@ public sealed partial class MainForm : Form
 							record.StartTime(this.arrivalBox.Text);
 							record.Heading(this.headingBox.Text);
 							record.Speed(this.speedBox.Text);
-							record.CruiseAltitude(Convert.ToInt32(this.flightNumberBox.Text));
-							record.AcarsLog(this.mapSearchBox.Text);
-							record.FlightNumber(this.flightSearchBox.Text);
+							record.CruiseAltitude(Convert.ToInt32(this.cruiseAltitudeBox.Text));
+							record.AcarsLog(this.acarsLogBox.Text);
+							record.FlightNumber(this.flightNumberBox.Text);
 							record.FlightTime(this.callsignBox.Text);
 							record.Aircraft(this.aircraftBox.Text);
 							record.ClockHours(this.clockHours);
@@ -109,13 +109,13 @@ public sealed partial class MainForm : Form
 			{
 				FlightRecord record = new FlightRecord();
 				record.Load(text);
-				this.flightSearchBox.Text = record.FlightNumber();
+				this.flightNumberBox.Text = record.FlightNumber();
 				this.callsignBox.Text = record.FlightTime();
 				this.aircraftBox.Text = record.Aircraft();
 				this.clockMinutes = record.ClockMinutes();
 				this.clockHours = record.ClockHours();
 				this.fuelUnitCode = record.FuelUnitCode();
-				this.flightNumberBox.Text = record.CruiseAltitude().ToString();
+				this.cruiseAltitudeBox.Text = record.CruiseAltitude().ToString();
 				this.airlineBox.Text = record.Departure();
 				this.arrivalBox.Text = record.StartTime();
 				this.headingBox.Text = record.Heading();
@@ -123,7 +123,7 @@ public sealed partial class MainForm : Form
 				this.speedBox.Text = record.Speed();
 				this.startingFuel = record.StartingFuel();
 				this.fuelUsed = record.FuelUsed();
-				this.mapSearchBox.Text = record.AcarsLog();
+				this.acarsLogBox.Text = record.AcarsLog();
 				this.originBox.Text = record.ZuluTime();
 				this.dateBox.Text = record.Date();
 				this.departureBox.Text = record.PlannedFuel();
@@ -174,8 +174,8 @@ public sealed partial class MainForm : Form
 				this.imagePictureBox.Image = image;
 				this.imagePictureBox.SizeMode = PictureBoxSizeMode.CenterImage;
 				this.MarkRestored(true);
-				this.exportButton.Enabled = false;
-				this.importButton.Enabled = true;
+				this.loadButton.Enabled = false;
+				this.startButton.Enabled = true;
 				this.openButton.Enabled = true;
 				this.saveButton2.Enabled = true;
 				this.WriteRouteToSimulator(record.FlightNumber());

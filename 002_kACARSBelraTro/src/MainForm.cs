@@ -66,12 +66,12 @@ public sealed partial class MainForm : Form
             if (status[0].InnerText == StringLookup.GetString(1817361880))
             {
                 Random random = new Random();
-                flightSearchBox.Text = flightSearch[0].InnerText;
+                flightNumberBox.Text = flightSearch[0].InnerText;
                 cargoUnitBox.Text = cargoUnit[0].InnerText;
                 airlineBox.Text = airline[0].InnerText;
                 cargoBox.Text = cargo[0].InnerText;
                 routeBox.Text = route[0].InnerText;
-                flightNumberBox.Text = flightNumber[0].InnerText;
+                cruiseAltitudeBox.Text = flightNumber[0].InnerText;
                 int fuelAmount;
                 int variation;
                 // The units tag decides which fuel figure is shown and which route code is stored.
@@ -171,15 +171,15 @@ public sealed partial class MainForm : Form
                 exportBox.ForeColor = Color.Black;
                 // After a successful load, this button is disabled and the start button enabled.
                 // ValidateAndStartFlight and ResetFlightState swap these states back.
-                exportButton.Enabled = false;
-                importButton.Enabled = true;
+                loadButton.Enabled = false;
+                startButton.Enabled = true;
                 notesBoxTwo.Text = string.Empty;
                 openButton.Enabled = true;
                 saveButton2.Enabled = true;
                 // The subscription is only renewed on a successful load. The two error statuses
                 // below only change the message.
                 SubscribeToServer();
-                flightNumberBox.Enabled = true;
+                cruiseAltitudeBox.Enabled = true;
             }
             // The status checks are separate ifs, not else-ifs. Only one can match, because each
             // compares against a different value.
@@ -214,10 +214,10 @@ public sealed partial class MainForm : Form
                 {
                     notesBoxTwo.Text = StringLookup.GetString(1817358427);
                     notesBoxTwo.ForeColor = Color.Black;
-                    deleteButton.Enabled = false;
-                    exportButton.Enabled = true;
-                    importButton.Enabled = false;
-                    clearButton.Enabled = false;
+                    fileButton.Enabled = false;
+                    loadButton.Enabled = true;
+                    startButton.Enabled = false;
+                    endButton.Enabled = false;
                     ResetFlightState(sender, e);
                     MessageBox.Show(StringLookup.GetString(1817358414), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
@@ -384,24 +384,24 @@ public sealed partial class MainForm : Form
             // phaseStep is a step counter. Each check needs the step before it, so each phase
             // message is logged once per flight. The order of the checks matters: 6→7→8 and 8→9→10
             // test the same status text, so both steps fire in a single tick.
-            if (distanceBox.Text == StringLookup.GetString(1817358029) && phaseStep == 0)
+            if (phaseBox.Text == StringLookup.GetString(1817358029) && phaseStep == 0)
             {
-                AddACARS(distanceBox.Text);
+                AddACARS(phaseBox.Text);
                 phaseStep = 1;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817358076) && phaseStep == 1 && holdingFlag == false)
+            if (phaseBox.Text == StringLookup.GetString(1817358076) && phaseStep == 1 && holdingFlag == false)
             {
-                AddACARS(distanceBox.Text + StringLookup.GetString(1817358063));
+                AddACARS(phaseBox.Text + StringLookup.GetString(1817358063));
                 holdingFlag = true;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357956) && phaseStep == 1)
+            if (phaseBox.Text == StringLookup.GetString(1817357956) && phaseStep == 1)
             {
-                AddACARS(distanceBox.Text);
+                AddACARS(phaseBox.Text);
                 phaseStep = 3;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817358012) && phaseStep == 3)
+            if (phaseBox.Text == StringLookup.GetString(1817358012) && phaseStep == 3)
             {
-                AddACARS(distanceBox.Text + StringLookup.GetString(1817357997) + departureBox.Text + fuelUnit + StringLookup.GetString(1817357914));
+                AddACARS(phaseBox.Text + StringLookup.GetString(1817357997) + departureBox.Text + fuelUnit + StringLookup.GetString(1817357914));
                 phaseStep = 4;
             }
             if (phaseStep == 4 && onGroundOffset.Value == 0)
@@ -413,46 +413,46 @@ public sealed partial class MainForm : Form
                     SendFlightUpdate();
                 }
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357856) && phaseStep == 5)
+            if (phaseBox.Text == StringLookup.GetString(1817357856) && phaseStep == 5)
             {
-                AddACARS(distanceBox.Text + StringLookup.GetString(1817357871));
+                AddACARS(phaseBox.Text + StringLookup.GetString(1817357871));
                 phaseStep = 6;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357789) && phaseStep == 6)
+            if (phaseBox.Text == StringLookup.GetString(1817357789) && phaseStep == 6)
             {
                 AddACARS(StringLookup.GetString(1817357770));
                 phaseStep = 7;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357789) && phaseStep == 7)
+            if (phaseBox.Text == StringLookup.GetString(1817357789) && phaseStep == 7)
             {
-                AddACARS(distanceBox.Text + StringLookup.GetString(1817357820));
+                AddACARS(phaseBox.Text + StringLookup.GetString(1817357820));
                 phaseStep = 8;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357803) && phaseStep == 8)
+            if (phaseBox.Text == StringLookup.GetString(1817357803) && phaseStep == 8)
             {
                 AddACARS(StringLookup.GetString(1817357724));
                 phaseStep = 9;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357803) && phaseStep == 9)
+            if (phaseBox.Text == StringLookup.GetString(1817357803) && phaseStep == 9)
             {
-                AddACARS(distanceBox.Text + StringLookup.GetString(1817357710));
+                AddACARS(phaseBox.Text + StringLookup.GetString(1817357710));
                 phaseStep = 10;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357732) && phaseStep == 10)
+            if (phaseBox.Text == StringLookup.GetString(1817357732) && phaseStep == 10)
             {
                 AddACARS(StringLookup.GetString(1817357654));
                 phaseStep = 11;
             }
             // This step is taken from any earlier step, so reaching it skips whatever phases were
             // missed.
-            if (distanceBox.Text == StringLookup.GetString(1817357644) && phaseStep < 12)
+            if (phaseBox.Text == StringLookup.GetString(1817357644) && phaseStep < 12)
             {
-                AddACARS(distanceBox.Text);
+                AddACARS(phaseBox.Text);
                 phaseStep = 12;
             }
-            if (distanceBox.Text == StringLookup.GetString(1817357666) && phaseStep == 12)
+            if (phaseBox.Text == StringLookup.GetString(1817357666) && phaseStep == 12)
             {
-                AddACARS(distanceBox.Text + StringLookup.GetString(1817357584) + cargoBox.Text + StringLookup.GetString(1817357570));
+                AddACARS(phaseBox.Text + StringLookup.GetString(1817357584) + cargoBox.Text + StringLookup.GetString(1817357570));
                 // Goes back to step 9, not forward. From there the steps up to 12 can repeat if
                 // their status texts come round again.
                 phaseStep = 9;
@@ -557,7 +557,7 @@ public sealed partial class MainForm : Form
             if (flightStarted == false)
             {
                 requestKind = StringLookup.GetString(1817357221);
-                distanceBox.Text = StringLookup.GetString(1817358029);
+                phaseBox.Text = StringLookup.GetString(1817358029);
                 GetInfoFunction();
                 SendReport();
                 flightStarted = true;
@@ -585,7 +585,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     private void ValidateAndStartFlight(object sender, EventArgs e)
     {
-        if (flightSearchBox.Text.Trim() == string.Empty)
+        if (flightNumberBox.Text.Trim() == string.Empty)
         {
             importBox.Text = StringLookup.GetString(1817357142);
             importBox.ForeColor = Color.Red;
@@ -637,8 +637,8 @@ public sealed partial class MainForm : Form
             }
         }
         isFlightActive = true;
-        importButton.Enabled = false;
-        clearButton.Enabled = true;
+        startButton.Enabled = false;
+        endButton.Enabled = true;
         selectAircraftButton.Enabled = false;
         aircraftCombo.Enabled = false;
         openButton.Enabled = false;
@@ -656,7 +656,7 @@ public sealed partial class MainForm : Form
             DateTime localDate = DateTime.Now;
             arrivalBox.Text = String.Format(StringLookup.GetString(1817356943), localDate);
             AddACARS(aircraftTitleOffset.Value);
-            AddACARS(StringLookup.GetString(1817356991) + flightSearchBox.Text + StringLookup.GetString(1817356973) + airlineBox.Text + StringLookup.GetString(1817356872) + cargoBox.Text + StringLookup.GetString(1817356908));
+            AddACARS(StringLookup.GetString(1817356991) + flightNumberBox.Text + StringLookup.GetString(1817356973) + airlineBox.Text + StringLookup.GetString(1817356872) + cargoBox.Text + StringLookup.GetString(1817356908));
             SendReport();
             // The fuel-used counter starts from zero on every non-test start.
             fuelUsed = 0;
@@ -685,19 +685,19 @@ public sealed partial class MainForm : Form
     }
     private void EndFlight(object sender, EventArgs e)
     {
-        saveButton.Enabled = true;
+        cancelButton.Enabled = true;
         // Finishing needs all three conditions at once. The checks after the early return only
         // pick the message for the first condition that is not met.
         if (parkingBrakeOffset.Value > 1000 && onGroundOffset.Value == 1 && landed)
         {
             isFlightActive = false;
             flightEnded = true;
-            deleteButton.Enabled = true;
+            fileButton.Enabled = true;
             notesBox2.Text = StringLookup.GetString(1817356851);
             notesBox2.ForeColor = Color.Black;
             refreshTimer.Enabled = false;
             flightClockTimer.Enabled = false;
-            clearButton.Enabled = false;
+            endButton.Enabled = false;
             requestKind = StringLookup.GetString(1817357221);
             AddACARS(aircraftTitleOffset.Value);
             if (welcomeShown)
@@ -767,7 +767,7 @@ public sealed partial class MainForm : Form
         {
             // Throws FormatException if the box is not a number. This block only runs while
             // cruiseAltitudeSet is set.
-            int cruiseLimit = Convert.ToInt32(flightNumberBox.Text) - 1000;
+            int cruiseLimit = Convert.ToInt32(cruiseAltitudeBox.Text) - 1000;
             if (verticalSpeed > 100)
             {
                 statusLine = StringLookup.GetString(1817357856);
@@ -805,7 +805,7 @@ public sealed partial class MainForm : Form
         {
             statusLine = StringLookup.GetString(1817356621);
         }
-        distanceBox.Text = statusLine;
+        phaseBox.Text = statusLine;
         reportTicks++;
         // Ticks between reports: 59 while the on-ground offset reads 1, 119 below 5000 and 600 above
         // it. At exactly 5000 the previous rate is kept.
@@ -888,7 +888,7 @@ public sealed partial class MainForm : Form
         cargoBox.Text = string.Empty;
         airlineBox.Text = string.Empty;
         exportBox.Text = string.Empty;
-        flightSearchBox.Text = string.Empty;
+        flightNumberBox.Text = string.Empty;
         callsignBox.Text = string.Empty;
         searchResultBox.Text = string.Empty;
         statusBox.Text = string.Empty;
@@ -897,8 +897,8 @@ public sealed partial class MainForm : Form
         importBox.Text = string.Empty;
         notesBox2.Text = string.Empty;
         arrivalBox.Text = string.Empty;
-        mapSearchBox.Text = string.Empty;
-        flightNumberBox.Text = string.Empty;
+        acarsLogBox.Text = string.Empty;
+        cruiseAltitudeBox.Text = string.Empty;
         flightTimeText = string.Empty;
         fuel = 0.0;
         startingFuel = 0;
@@ -931,16 +931,16 @@ public sealed partial class MainForm : Form
         loginPending = false;
         flightActive = false;
         trackingEnabled = false;
-        exportButton.Enabled = true;
-        importButton.Enabled = false;
+        loadButton.Enabled = true;
+        startButton.Enabled = false;
         openButton.Enabled = false;
-        deleteButton.Enabled = false;
-        deleteButton.BackColor = Color.Transparent;
-        saveButton.Enabled = false;
-        saveButton.BackColor = Color.Transparent;
+        fileButton.Enabled = false;
+        fileButton.BackColor = Color.Transparent;
+        cancelButton.Enabled = false;
+        cancelButton.BackColor = Color.Transparent;
         selectAircraftButton.Enabled = true;
         aircraftCombo.Enabled = true;
-        flightNumberBox.Enabled = false;
+        cruiseAltitudeBox.Enabled = false;
         // The entry arrays are cleared only up to waypointCount, so waypointCount must not be
         // zeroed before these calls.
         Array.Clear(entryTimes, 0, waypointCount);
@@ -1056,7 +1056,7 @@ public sealed partial class MainForm : Form
             if (status[0].InnerText == StringLookup.GetString(1817361880))
             {
                 connectedIcon.Image = ImageResources.GetBitmapResource05();
-                exportButton.Enabled = true;
+                loadButton.Enabled = true;
                 resetFilterButton.Enabled = true;
                 pilotIdText.ReadOnly = true;
                 passwordText.ReadOnly = true;

@@ -53,7 +53,7 @@ namespace kACARS.Tests
         internal static void LoggedInWithTheFlightLoaded(Driver driver)
         {
             driver.Login("KAC001", "alpha");
-            driver.Click("exportButton");
+            driver.Click("loadButton");
         }
 
         [Fact]
@@ -67,7 +67,7 @@ namespace kACARS.Tests
                 driver.Click("connectButton");
                 Assert.True(driver.Get<bool>("isConnected"));
                 driver.Handler("UpdateSimulatorData");
-                driver.Click("importButton");
+                driver.Click("startButton");
                 Assert.True(driver.Get<bool>("isFlightActive"));
                 Assert.Equal(Driver.Token(1817356958), driver.Text("importBox"));
 
@@ -87,7 +87,7 @@ namespace kACARS.Tests
                 Tick(driver, sim, "02B4", (8 * 65536).ToString());
                 Tick(driver, sim, "02B4", "0", "0BC8", "32767");
 
-                string log = driver.Text("mapSearchBox");
+                string log = driver.Text("acarsLogBox");
                 int[] phases = { 1817358029, 1817358063, 1817357956, 1817357914, 1817357898, 1817357871, 1817357770, 1817357820,
                     1817357724, 1817357710, 1817357654, 1817358193, 1817357644, 1817357584 };
                 int last = -1;
@@ -104,12 +104,12 @@ namespace kACARS.Tests
                 Assert.True(driver.Get<bool>("welcomeShown"));
                 Assert.Contains("POST position KAC001 latitude=27.5", driver.ServerLog.ToString());
 
-                driver.Click("clearButton");
+                driver.Click("endButton");
                 Assert.Equal(Driver.Token(1817356851), driver.Text("notesBox2"));
-                driver.Click("deleteButton");
+                driver.Click("fileButton");
                 Assert.Equal(Driver.Token(1817358427), driver.Text("notesBoxTwo"));
-                Assert.Equal(string.Empty, driver.Text("flightSearchBox"));
-                Assert.True(driver.Get<Button>("exportButton").Enabled);
+                Assert.Equal(string.Empty, driver.Text("flightNumberBox"));
+                Assert.True(driver.Get<Button>("loadButton").Enabled);
                 Assert.Single(driver.Messages);
                 Assert.Contains("POST " + Driver.Token(1817358525) + " KAC001", driver.ServerLog.ToString());
             }
@@ -122,18 +122,18 @@ namespace kACARS.Tests
             {
                 Dictionary<string, string> sim = AtTheGate();
                 LoggedInWithTheFlightLoaded(driver);
-                driver.Click("importButton");
+                driver.Click("startButton");
                 Assert.Equal(Driver.Token(1817357017), driver.Text("importBox"));
 
                 sim["0366"] = "0";
                 Write(driver, sim);
                 driver.Click("connectButton");
                 driver.Handler("UpdateSimulatorData");
-                driver.Click("importButton");
+                driver.Click("startButton");
                 Assert.Equal(Driver.Token(1817357005), driver.Text("importBox"));
 
                 Tick(driver, sim, "0366", "1", "0BC8", "0");
-                driver.Click("importButton");
+                driver.Click("startButton");
                 Assert.Equal(Driver.Token(1817357034), driver.Text("importBox"));
                 Assert.False(driver.Get<bool>("isFlightActive"));
             }
@@ -162,21 +162,21 @@ namespace kACARS.Tests
                 LoggedInWithTheFlightLoaded(driver);
                 driver.Click("connectButton");
                 driver.Handler("UpdateSimulatorData");
-                driver.Click("importButton");
+                driver.Click("startButton");
                 Tick(driver, sim);
-                driver.Click("clearButton");
-                driver.Click("saveButton");
+                driver.Click("endButton");
+                driver.Click("cancelButton");
                 Assert.False(driver.Get<bool>("isFlightActive"));
                 Assert.False(driver.Get<Timer>("refreshTimer").Enabled);
-                Assert.Equal(string.Empty, driver.Text("mapSearchBox"));
+                Assert.Equal(string.Empty, driver.Text("acarsLogBox"));
                 Assert.Equal(0, driver.Get<int>("waypointCount"));
-                Assert.True(driver.Get<Button>("exportButton").Enabled);
+                Assert.True(driver.Get<Button>("loadButton").Enabled);
 
                 // The same booking, with the same cruise altitude, loads and starts again.
                 Func<int> reports = () => driver.ServerLog.ToString().Split('\n').Count(l => l.Contains("POST report KAC001"));
                 int before = reports();
-                driver.Click("exportButton");
-                driver.Click("importButton");
+                driver.Click("loadButton");
+                driver.Click("startButton");
                 Assert.Equal(Driver.Token(1817356958), driver.Text("importBox"));
                 Assert.Equal(before + 1, reports());
             }

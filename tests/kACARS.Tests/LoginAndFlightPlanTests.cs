@@ -13,7 +13,7 @@ namespace kACARS.Tests
                 driver.Login("kac001", "alpha");
                 Assert.Equal("KAC001", driver.Text("pilotIdText"));
                 Assert.False(driver.Get<Button>("loginButton").Enabled);
-                Assert.True(driver.Get<Button>("exportButton").Enabled);
+                Assert.True(driver.Get<Button>("loadButton").Enabled);
                 Assert.True(driver.Get<Timer>("clockTimer").Enabled);
                 Assert.True(driver.Get<bool>("subscribed"));
                 Assert.Empty(driver.Messages);
@@ -27,7 +27,7 @@ namespace kACARS.Tests
             {
                 driver.Login("KAC001", "wrong");
                 Assert.True(driver.Get<Button>("loginButton").Enabled);
-                Assert.False(driver.Get<Button>("exportButton").Enabled);
+                Assert.False(driver.Get<Button>("loadButton").Enabled);
             }
         }
 
@@ -37,11 +37,11 @@ namespace kACARS.Tests
             using (Driver driver = new Driver())
             {
                 driver.Login("KAC001", "alpha");
-                driver.Click("exportButton");
-                Assert.Equal("KAC101", driver.Text("flightSearchBox"));
+                driver.Click("loadButton");
+                Assert.Equal("KAC101", driver.Text("flightNumberBox"));
                 Assert.Equal("OKBK", driver.Text("airlineBox"));
                 Assert.Equal("OMDB", driver.Text("cargoBox"));
-                Assert.Equal("35000", driver.Text("flightNumberBox"));
+                Assert.Equal("35000", driver.Text("cruiseAltitudeBox"));
                 Assert.Equal(Driver.Token(1817358532), driver.Text("exportBox"));
                 // The planned 11000 lbs less a random cut of under a tenth.
                 int fuel = int.Parse(driver.Text("departureBox"));
@@ -50,7 +50,7 @@ namespace kACARS.Tests
                 Assert.Equal(462, driver.Get<SmoothProgressBar.SmoothProgressBar>("smoothProgress").Maximum);
                 Assert.Equal("150", driver.Get<string>("noteEleven"));
                 Assert.True(driver.Get<bool>("cruiseAltitudeSet"));
-                Assert.True(driver.Get<Button>("importButton").Enabled);
+                Assert.True(driver.Get<Button>("startButton").Enabled);
                 Assert.Contains("subscribe KAC001 flight=KAC101", driver.ServerLog.ToString());
             }
         }
@@ -61,10 +61,10 @@ namespace kACARS.Tests
             using (Driver driver = new Driver())
             {
                 driver.Login("KAC002", "bravo");
-                driver.Click("exportButton");
+                driver.Click("loadButton");
                 Assert.Equal(Driver.Token(1817358560), driver.Text("exportBox"));
-                Assert.Equal(string.Empty, driver.Text("flightSearchBox"));
-                Assert.False(driver.Get<Button>("importButton").Enabled);
+                Assert.Equal(string.Empty, driver.Text("flightNumberBox"));
+                Assert.False(driver.Get<Button>("startButton").Enabled);
             }
         }
 
@@ -74,9 +74,9 @@ namespace kACARS.Tests
             using (Driver driver = new Driver())
             {
                 driver.Login("KAC001", "alpha");
-                driver.Click("exportButton");
-                driver.Get<TextBox>("flightNumberBox").Text = "FL350";
-                driver.Click("importButton");
+                driver.Click("loadButton");
+                driver.Get<TextBox>("cruiseAltitudeBox").Text = "FL350";
+                driver.Click("startButton");
                 Assert.Equal(Driver.Token(1817357168), driver.Text("importBox"));
             }
         }

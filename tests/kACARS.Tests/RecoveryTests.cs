@@ -20,7 +20,7 @@ namespace kACARS.Tests
             FlightTests.LoggedInWithTheFlightLoaded(driver);
             driver.Click("connectButton");
             driver.Handler("UpdateSimulatorData");
-            driver.Click("importButton");
+            driver.Click("startButton");
             FlightTests.Tick(driver, sim);
             FlightTests.Tick(driver, sim, "0BC8", "0", "02B4", (42 * 65536).ToString());
             FlightTests.Tick(driver, sim, "0366", "0", "0574", "600", "02C8", "2601", "02B4", (80 * 65536).ToString(), "0B74", "8000000");
@@ -43,7 +43,7 @@ namespace kACARS.Tests
                 string simulator = File.ReadAllText(driver.SimulatorFile);
                 Assert.Contains("3F04=KAC101", simulator);
                 Assert.Contains("3F00=257", simulator);
-                log = driver.Text("mapSearchBox");
+                log = driver.Text("acarsLogBox");
                 clock = driver.Text("callsignBox");
                 startFuel = driver.Get<int>("startingFuel");
                 fuelUsed = driver.Get<int>("fuelUsed");
@@ -53,12 +53,12 @@ namespace kACARS.Tests
             {
                 restarted.Login("KAC001", "alpha");
                 restarted.Call("LoadFlightFile", SavedFlight);
-                Assert.Equal("KAC101", restarted.Text("flightSearchBox"));
+                Assert.Equal("KAC101", restarted.Text("flightNumberBox"));
                 Assert.Equal("OKBK", restarted.Text("airlineBox"));
                 Assert.Equal("OMDB", restarted.Text("cargoBox"));
-                Assert.Equal("35000", restarted.Text("flightNumberBox"));
+                Assert.Equal("35000", restarted.Text("cruiseAltitudeBox"));
                 Assert.Equal("A320", restarted.Text("aircraftBox"));
-                Assert.Equal(log, restarted.Text("mapSearchBox"));
+                Assert.Equal(log, restarted.Text("acarsLogBox"));
                 Assert.Equal(clock, restarted.Text("callsignBox"));
                 Assert.Equal(startFuel, restarted.Get<int>("startingFuel"));
                 Assert.Equal(fuelUsed, restarted.Get<int>("fuelUsed"));
@@ -68,7 +68,7 @@ namespace kACARS.Tests
                 Assert.Equal("150", restarted.Get<string>("noteNineteen"));
                 Assert.Equal("Alice Example", restarted.Get<string>("captainName"));
                 Assert.True(restarted.Get<bool>("flightStarted"));
-                Assert.True(restarted.Get<Button>("importButton").Enabled);
+                Assert.True(restarted.Get<Button>("startButton").Enabled);
             }
             File.Delete(SavedFlight);
         }

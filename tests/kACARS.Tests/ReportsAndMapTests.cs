@@ -53,7 +53,7 @@ namespace kACARS.Tests
                 Fly(driver, "KAC002", "bravo", "KAC204", "27.5", "51.5");
                 Fly(driver, "KAC003", "charlie", "KAC303", "26.75", "53.0");
                 driver.Login("KAC001", "alpha");
-                driver.Click("exportButton");
+                driver.Click("loadButton");
                 driver.Call("UpdateMapMarker");
                 driver.Call("RefreshMapView");
 
