@@ -263,7 +263,7 @@ public sealed partial class MainForm : Form
 		this.aboutMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 		this.connectPollTimer = new System.Windows.Forms.Timer(this.componentContainer);
 		this.refreshTimer = new System.Windows.Forms.Timer(this.componentContainer);
-		this.syncTimer = new System.Windows.Forms.Timer(this.componentContainer);
+		this.chatTimer = new System.Windows.Forms.Timer(this.componentContainer);
 		this.clockTimer = new System.Windows.Forms.Timer(this.componentContainer);
 		this.trayIcon = new System.Windows.Forms.NotifyIcon(this.componentContainer);
 		this.trayMenu = new System.Windows.Forms.ContextMenuStrip(this.componentContainer);
@@ -275,7 +275,7 @@ public sealed partial class MainForm : Form
 		this.fadeTimer = new System.Windows.Forms.Timer(this.componentContainer);
 		this.blinkTimer = new System.Windows.Forms.Timer(this.componentContainer);
 		this.mapRefreshTimer = new System.Windows.Forms.Timer(this.componentContainer);
-		this.trafficTimer = new System.Windows.Forms.Timer(this.componentContainer);
+		this.autoSaveTimer = new System.Windows.Forms.Timer(this.componentContainer);
 		this.fileDialog = new System.Windows.Forms.OpenFileDialog();
 		this.openMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
 		this.saveMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -3103,10 +3103,10 @@ public sealed partial class MainForm : Form
 		this.refreshTimer.Interval = 1000;
 		this.refreshTimer.Tick += new System.EventHandler(this.UpdateStatusAndClock);
 		// 
-		// syncTimer
+		// chatTimer
 		// 
-		this.syncTimer.Interval = 1000;
-		this.syncTimer.Tick += new System.EventHandler(this.PollMessages);
+		this.chatTimer.Interval = 1000;
+		this.chatTimer.Tick += new System.EventHandler(this.PollMessages);
 		// 
 		// clockTimer
 		// 
@@ -3170,10 +3170,10 @@ public sealed partial class MainForm : Form
 		this.mapRefreshTimer.Interval = 5000;
 		this.mapRefreshTimer.Tick += new System.EventHandler(this.mapRefreshTimer_Tick);
 		// 
-		// trafficTimer
+		// autoSaveTimer
 		// 
-		this.trafficTimer.Enabled = true;
-		this.trafficTimer.Tick += new System.EventHandler(this.OnTimerTick);
+		this.autoSaveTimer.Enabled = true;
+		this.autoSaveTimer.Tick += new System.EventHandler(this.OnTimerTick);
 		// 
 		// fileDialog
 		// 

@@ -260,7 +260,7 @@ public sealed partial class MainForm : Form
     private System.Windows.Forms.ToolStripMenuItem aboutMenuItem;
     private System.Windows.Forms.Timer connectPollTimer;
     private System.Windows.Forms.Timer refreshTimer;
-    private System.Windows.Forms.Timer syncTimer;
+    private System.Windows.Forms.Timer chatTimer;
     private System.Windows.Forms.Timer clockTimer;
     private System.Windows.Forms.NotifyIcon trayIcon;
     private System.Windows.Forms.ContextMenuStrip trayMenu;
@@ -272,7 +272,7 @@ public sealed partial class MainForm : Form
     private System.Windows.Forms.Timer fadeTimer;
     private System.Windows.Forms.Timer blinkTimer;
     private System.Windows.Forms.Timer mapRefreshTimer;
-    private System.Windows.Forms.Timer trafficTimer;
+    private System.Windows.Forms.Timer autoSaveTimer;
     private System.Windows.Forms.OpenFileDialog fileDialog;
     private System.Windows.Forms.ToolStripMenuItem openMenuItem2;
     private System.Windows.Forms.ToolStripMenuItem saveMenuItem;

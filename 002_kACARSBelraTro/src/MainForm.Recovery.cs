@@ -236,7 +236,7 @@ public sealed partial class MainForm : Form
 
 	private void OnTimerTick(object sender, EventArgs e)
 	{
-		this.trafficTimer.Interval = 1000;
+		this.autoSaveTimer.Interval = 1000;
 		if (!this.autoSaveEnabled)
 		{
 			this.openMenuItem2.Visible = false;

@@ -871,7 +871,7 @@ public sealed partial class MainForm : Form
             chatText = StringLookup.GetString(1817356666) + pilotIdText.Text;
             string response = RequestChat(chatRequest, chatText);
             chatCursor = response;
-            syncTimer.Enabled = true;
+            chatTimer.Enabled = true;
         }
     }
     #endregion Online Session

@@ -27,8 +27,8 @@ public sealed class RecoverySettingsForm : Form
         InitializeComponent();
 
         // Takes its icon from IconSource rather than from the designer resources.
-        IconSource Variables = new IconSource(null);
-        Icon = Variables.Icon;
+        IconSource iconSource = new IconSource(null);
+        Icon = iconSource.Icon;
     }
 
     #region Clean Up

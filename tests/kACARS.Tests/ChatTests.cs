@@ -19,7 +19,7 @@ namespace kACARS.Tests
                 driver.Login("KAC001", "alpha");
                 driver.Tab("reportsTab");
                 driver.Click("resetFilterButton");
-                Assert.True(driver.Get<Timer>("syncTimer").Enabled);
+                Assert.True(driver.Get<Timer>("chatTimer").Enabled);
 
                 driver.Post("KAC002", "bravo", "6", "text", Driver.Token(1817356595) + "KAC002" + Driver.Token(1817356578) + "hello");
                 driver.Get<TextBox>("filterToBox").Text = "hi there";

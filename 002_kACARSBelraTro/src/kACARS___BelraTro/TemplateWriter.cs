@@ -12,7 +12,7 @@ namespace kACARS___BelraTro {
     /// </summary>
     sealed class TemplateWriter {
 
-        public static void WriteTemplateFile(string pid, string passw, string[] departure, string[] arrival, System.Collections.Generic.List<MainForm.GeoPoint> myLiveries) {
+        public static void WriteTemplateFile(string pid, string passw, string[] departure, string[] arrival, System.Collections.Generic.List<MainForm.GeoPoint> markers) {
 
             try {
 
@@ -43,7 +43,7 @@ namespace kACARS___BelraTro {
                     newText = newText + StringLookup.Get(1817360402) + departure[2] + StringLookup.Get(1817360376);
                     newText = newText + StringLookup.Get(1817360357) + arrival[2] + StringLookup.Get(1817360376);
                     // This extra text is added only when there are no markers.
-                    if (myLiveries.Count == 0)
+                    if (markers.Count == 0)
                     {
                         newText = newText + StringLookup.Get(1817360203);
                         newText = newText + StringLookup.Get(1817360135);
@@ -57,13 +57,13 @@ namespace kACARS___BelraTro {
                 txtContent = System.Text.RegularExpressions.Regex.Replace(txtContent, oldText, newText.Replace("$", "$$"));
 
                 oldText = @"(''take_over_routine'')";
-                if (myLiveries.Count > 0)
+                if (markers.Count > 0)
                 {
                     // Markers are numbered from 0; the loop below uses the same numbers, so both
                     // loops must stay in step.
                     newText = string.Empty;
                     int markerCount = 0;
-                    foreach (MainForm.GeoPoint point in myLiveries)
+                    foreach (MainForm.GeoPoint point in markers)
                     {
                         newText = newText + StringLookup.Get(1817359943) + markerCount + StringLookup.Get(1817359991) + point.Latitude.ToString() + StringLookup.Get(1817360464) + point.Longitude.ToString() + StringLookup.Get(1817360473);
 
