@@ -10,9 +10,7 @@ namespace kACARS_Helpers {
         public static double GetPoundsOfFuel(int percentage, int capacity, double lbspergallon) {
             // The raw level is a fraction of 128 * 65536, so 4194304 means a full tank; for
             // example 2097152 on a 100 gallon tank at 6 lbs/gal gives 300 lbs.
-            double PoundsOfFuel = capacity * (percentage / 128d / 65536d) * lbspergallon;
-
-            return PoundsOfFuel;
+            return capacity * (percentage / 128d / 65536d) * lbspergallon;
         }
     }
 }

@@ -678,9 +678,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     public double ConvertFuelToPounds(int level, int capacity)
     {
-        double capacityValue = capacity;
-        double levelValue = level;
-        tankFuel = capacityValue * (levelValue / 128d / 65536d) * 6.7;
+        tankFuel = capacity * (level / 128d / 65536d) * 6.7;
         return tankFuel;
     }
     private void EndFlight(object sender, EventArgs e)
